@@ -1,0 +1,74 @@
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses.Reflection): the class and property attributes that TypeInfo reads.
+using System;
+
+namespace Intact.Evolution.Framework.CoreClasses.Reflection
+{
+    /// <summary>
+    /// The type's registered number and the developer it belongs to.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class TypeIdentifierAttribute : Attribute
+    {
+        public TypeIdentifierAttribute(uint identifier, string developerID)
+        {
+            Identifier = identifier;
+            DeveloperID = developerID;
+        }
+
+        public uint Identifier { get; }
+        public string DeveloperID { get; }
+    }
+
+    /// <summary>
+    /// The property whose value identifies an object of the type (RetrieveObjectByKeyProperty).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class KeyPropertyAttribute : Attribute
+    {
+        public KeyPropertyAttribute(string propertyName)
+        {
+            PropertyName = propertyName;
+        }
+
+        public string PropertyName { get; }
+    }
+
+    /// <summary>
+    /// The property whose value describes an object of the type.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class DescriptivePropertyAttribute : Attribute
+    {
+        public DescriptivePropertyAttribute(string propertyName)
+        {
+            PropertyName = propertyName;
+        }
+
+        public string PropertyName { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property)]
+    public class RequiredAttribute : Attribute
+    {
+    }
+
+    /// <summary>
+    /// FALSE marks a property that is not stored.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class PersistencyAttribute : Attribute
+    {
+        public enum Persistency
+        {
+            TRUE,
+            FALSE
+        }
+
+        public PersistencyAttribute(Persistency persistency)
+        {
+            Value = persistency;
+        }
+
+        public Persistency Value { get; }
+    }
+}
