@@ -29,7 +29,7 @@ namespace Fenrorix.UI
 
 
         protected override ObjectModel<modelT> CreateModel(modelT value) =>
-            Activator.CreateInstance(typeof(modelT), args: value) as ObjectModel<modelT>;
+            Activator.CreateInstance(typeof(ObjectModel<modelT>), args: value) as ObjectModel<modelT>;
 
         protected override void InitialiseView()
         {

@@ -103,6 +103,10 @@ namespace Intact.Evolution.Framework.CoreClasses
 
         public Property GetProperty(string propertyName)
         {
+            if (propertyName == null)
+            {
+                return null;
+            }
             if (properties == null)
             {
                 properties = new Dictionary<string, Property>();
