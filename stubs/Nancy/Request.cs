@@ -1,21 +1,49 @@
-// Stand-in for Nancy (Nancy): the request a service reads, with its query string as a dynamic dictionary.
+// Stand-in for Nancy (Nancy): the request a service reads, with its query string as a dynamic dictionary and its headers.
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
+using System.Linq;
 
 namespace Nancy
 {
     public class Request
     {
-        public Request(string queryString)
+        public Request(string method, string path, string queryString, IDictionary<string, IEnumerable<string>> headers)
         {
+            Method = method;
+            Path = path;
             Query = DynamicDictionary.FromQueryString(queryString);
+            Headers = new RequestHeaders(headers ?? new Dictionary<string, IEnumerable<string>>());
         }
+
+        public string Method { get; }
+
+        public string Path { get; }
 
         /// <summary>
         /// The query values by name (Query.name); a name not in the query reads as null.
         /// </summary>
         public dynamic Query { get; }
+
+        public RequestHeaders Headers { get; }
+    }
+
+    public class RequestHeaders
+    {
+        private readonly Dictionary<string, IEnumerable<string>> headers;
+
+        public RequestHeaders(IDictionary<string, IEnumerable<string>> headers)
+        {
+            this.headers = new Dictionary<string, IEnumerable<string>>(headers, StringComparer.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// The values of the header (any case); none when it was not sent.
+        /// </summary>
+        public IEnumerable<string> this[string name]
+        {
+            get { return headers.TryGetValue(name, out var values) ? values : Enumerable.Empty<string>(); }
+        }
     }
 
     public class DynamicDictionary : DynamicObject

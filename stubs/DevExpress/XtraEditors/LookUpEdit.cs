@@ -6,6 +6,10 @@ namespace DevExpress.XtraEditors
 {
     public class LookUpEdit : ButtonEdit
     {
+        /// <summary>
+        /// Stands for a null row (the entry that clears the value), which a ComboBox cannot hold.
+        /// </summary>
+        private static readonly object nullRow = new emptyRow();
         private ComboBox combo;
 
         public new RepositoryItemLookUpEdit Properties
@@ -21,7 +25,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreateEditor()
         {
             combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-            combo.SelectionChangeCommitted += (sender, e) => SetEditValueFromEditor(Properties.GetRowValue(combo.SelectedItem));
+            combo.SelectionChangeCommitted += (sender, e) => SetEditValueFromEditor(Properties.GetRowValue(ReferenceEquals(combo.SelectedItem, nullRow) ? null : combo.SelectedItem));
             return combo;
         }
 
@@ -37,7 +41,7 @@ namespace DevExpress.XtraEditors
             combo.DisplayMember = Properties.GetDisplayMember();
             for (var i = 0; i < rows.Count; i++)
             {
-                combo.Items.Add(rows[i]);
+                combo.Items.Add(rows[i] ?? nullRow);
                 if (selected < 0 && Equals(Properties.GetRowValue(rows[i]), EditValue))
                 {
                     selected = i;
@@ -45,6 +49,11 @@ namespace DevExpress.XtraEditors
             }
             combo.SelectedIndex = selected;
             combo.EndUpdate();
+        }
+
+        private class emptyRow
+        {
+            public override string ToString() => string.Empty;
         }
     }
 }

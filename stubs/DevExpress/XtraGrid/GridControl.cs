@@ -29,6 +29,11 @@ namespace DevExpress.XtraGrid
             Controls.Add(grid);
         }
 
+        internal DataGridView Grid
+        {
+            get { return grid; }
+        }
+
         public object DataSource
         {
             get { return grid.DataSource; }

@@ -94,7 +94,7 @@ namespace HubspotIntegration.APICustomServices
             // ascending sorts descending.
             if (!string.IsNullOrEmpty((StringValue)config.SortProperty))
             {
-                condition = new OrderCriteria((StringValue)config.SortProperty, config.SortDirection == HubspotSortDirection.ascending ? KeyOrder.Ascending : KeyOrder.Descending);
+                condition = new OrderCriteria((StringValue)config.SortProperty, config.SortDirection == System.ComponentModel.ListSortDirection.Ascending ? KeyOrder.Ascending : KeyOrder.Descending);
             }
 
             // All matching records are loaded and materialised here; the five-item cap is applied
@@ -137,12 +137,12 @@ namespace HubspotIntegration.APICustomServices
 
         public override object Post(APICustomServiceExecutionArgs args)
         {
-            return new Response { StatusCode = HttpStatusCode.NotImplemented, ReasonPhrase = "Delete is not supported on this service" };
+            return new Response { StatusCode = HttpStatusCode.NotImplemented, ReasonPhrase = "Post is not supported on this service" };
         }
 
         public override object Put(APICustomServiceExecutionArgs args)
         {
-            return new Response { StatusCode = HttpStatusCode.NotImplemented, ReasonPhrase = "Delete is not supported on this service" };
+            return new Response { StatusCode = HttpStatusCode.NotImplemented, ReasonPhrase = "Put is not supported on this service" };
         }
 
         [Serializable]

@@ -43,7 +43,7 @@ namespace HubspotIntegration.BusinessClasses
 				{
 					var comp = ObjectSpace.RetrieveCollection<HubspotCompany>(new AndCondition(new OrCondition(
 					        new List<ICondition>()),
-					        new ObjectEqualValueCondition<BaseObject>(HubspotCompany.propertyNames.LinkedObject, Subject.LinkedCompanyObject))).FirstOrDefault();
+					        new ObjectEqualValueCondition<BaseObject>(HubspotObject<HubspotCompany>.propertyNames.LinkedObject, Subject.LinkedCompanyObject))).FirstOrDefault();
 					if (comp != null)
 					{
 						// The HubspotCompany change this causes copies comp.LinkedObject back into
@@ -67,7 +67,7 @@ namespace HubspotIntegration.BusinessClasses
 				{
 					var contact = ObjectSpace.RetrieveCollection<HubspotContact>(new AndCondition(new OrCondition(
 					        new List<ICondition>()),
-					        new ObjectEqualValueCondition<BaseObject>(HubspotContact.propertyNames.LinkedObject, Subject.LinkedContactObject))).FirstOrDefault();
+					        new ObjectEqualValueCondition<BaseObject>(HubspotObject<HubspotContact>.propertyNames.LinkedObject, Subject.LinkedContactObject))).FirstOrDefault();
 					if (contact != null)
 					{
 						Subject.HubspotContact = contact;

@@ -32,6 +32,7 @@ namespace HubspotIntegration.BusinessClasses
         public const string Configuration = nameof(Configuration);
         public const string ObjectSchemaCache = nameof(ObjectSchemaCache);
         public const string CacheCRMCards = nameof(CacheCRMCards);
+        private static string RelayAddress => System.Configuration.ConfigurationManager.AppSettings["HubspotRelayAddress"] ?? "https://integration.example";
 
         private static IHubspotIntegrationConfiguration GetIntegrationConfiguration(IHubspotIntegrationConfiguration config = null)
         {
@@ -63,7 +64,7 @@ namespace HubspotIntegration.BusinessClasses
                 return newConfigAsAction;
             }
 
-            Configuration newConfig = baseObject.GetCacheValue<Configuration>(Configuration);
+            Configuration newConfig = baseObject?.GetCacheValue<Configuration>(Configuration);
             if (newConfig != null)
             {
                 return newConfig;
@@ -88,15 +89,15 @@ namespace HubspotIntegration.BusinessClasses
                 config.AppType = HubspotAppType.Private;
             }
 
-            if (config.AppType == HubspotAppType.None)
+            if (config.AppType == HubspotAppType.None || config.AppType == HubspotAppType.OAuth)
             {
 
                 using (var client = new HttpClient())
                 {
-                    // Apps that are neither private nor typed fetch a short-lived access token
+                    // OAuth apps and untyped ones fetch a short-lived access token
                     // from the relay, keyed by portal ID and authorised with the authentication
                     // key header.
-                    var request = new HttpRequestMessage(HttpMethod.Get, $"https://integration.example/oauth/refresh?portalId={config.PortalID}");
+                    var request = new HttpRequestMessage(HttpMethod.Get, $"{RelayAddress}/oauth/refresh?portalId={config.PortalID}");
                     request.Headers.Add("X-Auth-Key", (string)config.AuthenticationKey);
                     request.Headers.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
 
@@ -417,6 +418,11 @@ namespace HubspotIntegration.BusinessClasses
             }
         }
 
+        public static BaseObject ChooseItemFromListForType(Type type)
+        {
+            return ChooseItemFromListForType(type, null);
+        }
+
         public static BaseObject ChooseItemFromListForType(Type type, List<BaseObject> objectsToSkip, bool forceChoose = false)
         {
             return InternalChooseMethodForType(type, nameof(Chooser.ChooseItemFromList), objectsToSkip, null, forceChoose);
@@ -453,9 +459,10 @@ namespace HubspotIntegration.BusinessClasses
 
             var filteredList = RetrieveCollectionForType(type, condition);
 
-            // Skipped objects are filtered here, but the chooser below is still handed the
-            // unfiltered collection.
+            // Skipped objects are filtered out of both the items counted here and the collection
+            // the chooser below is handed.
             List<BaseObject> items = ((System.Collections.IEnumerable)filteredList).OfType<BaseObject>().Where(x => !objectsToSkip.Contains(x)).ToList();
+            objectsToSkip.ForEach(x => ((System.Collections.IList)filteredList).Remove(x));
 
             // With zero or one remaining item no dialog is shown and that item, or null, is
             // returned.
@@ -614,7 +621,7 @@ namespace HubspotIntegration.BusinessClasses
             }
 
             var client = new RestClient();
-            var request = new RestRequest("https://integration.example/cardconfigurations");
+            var request = new RestRequest($"{RelayAddress}/cardconfigurations");
 
             var cards = JsonConvert.DeserializeObject<CardListResponse>(client.Get<CardListResponse>(request).Content);
 

@@ -123,6 +123,14 @@ namespace HubspotIntegration.BusinessClasses
 		}
 
 		/// <summary>
+		/// Every active registered mapping, static data ones included.
+		/// </summary>
+		public static IList<HubspotInboundMapping> GetMappings()
+		{
+			return GetMappings(false);
+		}
+
+		/// <summary>
 		/// Returns a new list each call and always filters on Active. The staticDataOnly flag also
 		/// keeps only mappings flagged for static sync. When businessClassType is given, a mapping
 		/// without a process handler never matches it.

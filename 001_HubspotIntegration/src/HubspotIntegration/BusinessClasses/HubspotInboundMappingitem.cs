@@ -396,13 +396,13 @@ namespace HubspotIntegration.BusinessClasses
 			/// Writes to the target property named by HarmoniqProperty, converting the value by the
 			/// property's type. Returns true only when a write happened. A missing property, a
 			/// skipped empty value or an exception logged in the catch all give false. With
-			/// NullHandling setToNull, empty values are written over existing data.
+			/// NullHandling Overwrite, empty values are written over existing data.
 			/// </summary>
 			public bool TrySetValue(BaseObject target, object value)
 			{
 				bool isSet = false;
 				NamedPropertiesCopyVisitor.nullHandling nullMode = this.NullHandling;
-				bool settingAsNull = nullMode == NamedPropertiesCopyVisitor.nullHandling.setToNull ;
+				bool settingAsNull = nullMode == NamedPropertiesCopyVisitor.nullHandling.Overwrite ;
 				
 				try
 				{
@@ -513,7 +513,7 @@ namespace HubspotIntegration.BusinessClasses
 								else
 								{
 									// This literal date text counts as an empty date. It is
-									// written as default(DateTime) only in setToNull mode and
+									// written as default(DateTime) only in Overwrite mode and
 									// otherwise skipped.
 									if (String.Equals(value.ToString(), "1970-01-01",
 										    StringComparison.InvariantCultureIgnoreCase))

@@ -18,8 +18,8 @@ using Intact.Evolution.Framework.CoreClasses.TransactionClasses;
 using Intact.Evolution.Framework.MVP;
 using HubspotIntegration.IntegrationServices;
 using Fenrorix.Helpers;
-using EllanorLocalisation.IntegrationServices;
-using EllanorLocalisation.XML;
+using MicronetLocalisation.IntegrationServices;
+using MicronetLocalisation.XML;
 using TypeInfo = Intact.Evolution.Framework.CoreClasses.Reflection.TypeInfo;
 
 namespace HubspotIntegration.BusinessClasses
@@ -29,7 +29,13 @@ namespace HubspotIntegration.BusinessClasses
     /// </summary>
     public interface IHubspotObject
     {
-        ObjectReference LinkedObject { get; }
+        ObjectReference LinkedObject { get; set; }
+
+        DocumentNumber HubspotID { get; }
+
+        bool CreatedOrUpdatedFromHubspot { get; set; }
+
+        IntegerValue Updated { get; set; }
 
         void CreateOrUpdateTarget(HubspotIntegration.BusinessClasses.HubspotInboundMapping mapping, Transaction trans = null, AuditActionType action = AuditActionType.AuditActionNone);
         

@@ -22,11 +22,11 @@ namespace HubspotIntegration.BusinessClasses
 			// one another.
 			if (IsTypeInUserList(typeof(typeT)) && IsTypeInUserList(sourceType))
 				return true;
-			if (HubspotOutboundMapping.GetMappings(sourceType, typeof(typeT)).Any() || HubspotInboundMapping.GetMappings(false, typeof(typeT), sourceType).Any())
+			if (HubspotOutboundMapping.GetMappings(typeof(typeT), sourceType).Any() || HubspotInboundMapping.GetMappings(false, typeof(typeT), sourceType).Any())
 				return true;
 			// Owners have no mappings of their own here, so the mappings defined for HubspotUser
 			// decide for them.
-			if (typeof(typeT) == typeof(HubspotOwner) && (HubspotOutboundMapping.GetMappings(sourceType, typeof(HubspotUser)).Any() || HubspotInboundMapping.GetMappings(false, typeof(HubspotUser), sourceType).Any()))
+			if (typeof(typeT) == typeof(HubspotOwner) && (HubspotOutboundMapping.GetMappings(typeof(HubspotUser), sourceType).Any() || HubspotInboundMapping.GetMappings(false, typeof(HubspotUser), sourceType).Any()))
 				return true;
 			return base.CanConvertFrom(context, sourceType);
 		}
@@ -90,9 +90,9 @@ namespace HubspotIntegration.BusinessClasses
 		{
 			if (IsTypeInUserList(typeof(typeT)) && IsTypeInUserList(destinationType))
 				return true;
-			if (HubspotOutboundMapping.GetMappings(destinationType, typeof(typeT)).Any() || HubspotInboundMapping.GetMappings(false, typeof(typeT), destinationType).Any())
+			if (HubspotOutboundMapping.GetMappings(typeof(typeT), destinationType).Any() || HubspotInboundMapping.GetMappings(false, typeof(typeT), destinationType).Any())
 				return true;
-			if (typeof(typeT) == typeof(HubspotOwner) && (HubspotOutboundMapping.GetMappings(destinationType, typeof(HubspotUser)).Any() || HubspotInboundMapping.GetMappings(false, typeof(HubspotUser), destinationType).Any()))
+			if (typeof(typeT) == typeof(HubspotOwner) && (HubspotOutboundMapping.GetMappings(typeof(HubspotUser), destinationType).Any() || HubspotInboundMapping.GetMappings(false, typeof(HubspotUser), destinationType).Any()))
 				return true;
 			return base.CanConvertTo(context, destinationType);
 		}

@@ -101,7 +101,7 @@ namespace HubspotIntegration.BusinessClasses
 				// other format value leaves FullName empty.
 				switch (Company.ActiveCompany.CRMOptions.ContactFullNameFormat)
 				{
-					case Company.crmOptions.contactFullNameFormatOptions.LastName:
+					case Company.crmOptions.contactFullNameFormatOptions.LastNameCommaFirstName:
 						if (!String.IsNullOrEmpty(this.Subject.LastName))
 						{
 							fullName.Append(this.Subject.LastName);
@@ -111,7 +111,7 @@ namespace HubspotIntegration.BusinessClasses
 							fullName.Append(fullName.Length > 0 ? $",{this.Subject.FirstName}" : $"{this.Subject.FirstName}");
 						}
 						break;
-					case Company.crmOptions.contactFullNameFormatOptions.FirstName:
+					case Company.crmOptions.contactFullNameFormatOptions.FirstnameLastname:
 						if (!String.IsNullOrEmpty(this.Subject.FirstName))
 						{
 							fullName.Append(this.Subject.FirstName);

@@ -157,7 +157,7 @@ namespace HubspotIntegration.BusinessClasses
 					where itemT : BaseObject, new()
 				{
 					if (context is IHubspotPipelineObject also && also.Pipeline != null)
-						return also.Pipeline.Stages.Where(x => x.HubspotID == key || x.Name == key) as System.Collections.Generic.IList<itemT>;
+						return also.Pipeline.Stages.Where(x => x.HubspotID == key || x.Name == key).ToList() as System.Collections.Generic.IList<itemT>;
 
 					return ObjectSpace.RetrieveCollection<stage>(
 						new OrCondition(

@@ -58,6 +58,30 @@ namespace HubspotIntegration.BusinessClasses
             SendToHubspot(args.Subject, args.Transaction, AuditActionType.Update, out syncConditionErrors);
         }
         #endregion Handlers
+
+        /// <summary>
+        /// Sends the subject on request rather than on a change of it. SendToDatabase sends it as it
+        /// stands: as an update that stores the linked Hubspot objects even when nothing changed.
+        /// With useCache the Hubspot object pre-linked on the subject is the target. With
+        /// supressValidations the subject is not validated while it is sent.
+        /// </summary>
+        public static void SendToHubspot(BaseObject subject, Transaction transaction, AuditActionType auditAction, out ErrorList syncConditionErrors, bool supressValidations, bool useCache)
+        {
+            var targetObject = useCache ? subject.GetCacheValue<IHubspotObject>("PreLinkedObject") : null;
+            var forceUpdate = auditAction == AuditActionType.SendToDatabase;
+
+            if (supressValidations)
+                subject.SuspendValidation();
+            try
+            {
+                SendToHubspot(subject, transaction, forceUpdate ? AuditActionType.Update : auditAction, out syncConditionErrors, false, forceUpdate, targetObject);
+            }
+            finally
+            {
+                if (supressValidations)
+                    subject.ResumeValidation();
+            }
+        }
         /// <summary>
         /// Also called by reflection below by name with seven positional arguments, so renaming it
         /// or reordering its parameters breaks the child-list push. Subjects that fail a sync
@@ -78,7 +102,7 @@ namespace HubspotIntegration.BusinessClasses
                 switch (auditAction)
                 {
                     case AuditActionType.Creation:
-                        if (mapping.CreateNew || mappedTarget != null)
+                        if (mapping.CreateNew != HubspotOutboundMapping.createNewOptions.None || mappedTarget != null)
                         {
                             if (mappedTarget != null || mapping.SyncCondition == null || ConditionEvaluator.Evaluate(subject,mapping.SyncCondition))
                                 mapping.ProcessHandler.CreateHubspotObject(mapping, subject, transaction, forceUpdate, mappedTarget);

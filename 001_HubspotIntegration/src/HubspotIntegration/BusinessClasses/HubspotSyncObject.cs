@@ -9,7 +9,7 @@ using Intact.Evolution.ERP.BusinessClasses.CodeBank;
 using Intact.Evolution.ERP.BusinessClasses.Enums;
 using HubspotIntegration.ProcessHandlers;
 using Intact.Evolution.ERP.BusinessClasses.IntegrationServices;
-using EllanorLocalisation.XML;
+using MicronetLocalisation.XML;
 using System.Xml.Linq;
 using Intact.Evolution.Framework.CoreClasses.ConditionClasses;
 using Intact.Evolution.ERP.BusinessClasses.Interfaces;

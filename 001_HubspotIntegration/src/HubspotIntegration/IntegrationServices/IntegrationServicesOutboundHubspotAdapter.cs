@@ -103,13 +103,13 @@ namespace HubspotIntegration.IntegrationServices
                                 // returns a result with no errors.
                                 switch (syncObject.Action)
                                 {
-                                    case Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.Create:
+                                    case Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.AuditActionCreate:
                                         IntegrationServicesOutboundHubspotAdapter.CreateOnHubspot(mapping, subject);
                                         break;
-                                    case Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.Update:
+                                    case Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.AuditActionUpdate:
                                         IntegrationServicesOutboundHubspotAdapter.UpdateOnHubspot(mapping, subject);
                                         break;
-                                    case Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.Delete:
+                                    case Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.AuditActionDelete:
                                         IntegrationServicesOutboundHubspotAdapter.DeleteFromHubspot(mapping, subject);
                                         break;
                                 }

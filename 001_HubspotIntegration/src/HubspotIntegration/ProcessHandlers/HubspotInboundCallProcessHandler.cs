@@ -72,7 +72,7 @@ namespace HubspotIntegration.ProcessHandlers
                 HubspotInboundMapping.items theItem1 = mapping.Items.Add();
                 theItem1.Type = HubspotInboundMapping.items.propertyType.PropertyMapping;
                 theItem1.TargetProperty = "Date";
-                theItem1.PeltariaProperty = "Date";
+                theItem1.HarmoniqProperty = "Date";
             }
 
             

@@ -166,7 +166,7 @@ namespace HubspotIntegration.ProcessHandlers
                 var alternativeLookUpProperty = mapping.AlternativeLookupProperty;
                 // The alternative lookup is used only when it is one of this mapping's items and
                 // names a local property to compare against.
-                if (alternativeLookUpProperty != null && mapping.Items.Contains(alternativeLookUpProperty) && !String.IsNullOrEmpty(alternativeLookUpProperty.PeltariaProperty))
+                if (alternativeLookUpProperty != null && mapping.Items.Contains(alternativeLookUpProperty) && !String.IsNullOrEmpty(alternativeLookUpProperty.HarmoniqProperty))
                 {
                     //Let's get the value we want to match from Peltaria
                     var alternativeLookup = alternativeLookUpProperty.GetValue(obj) as string;
@@ -174,7 +174,7 @@ namespace HubspotIntegration.ProcessHandlers
                     {
                         //retrieve the object
                         targetObject = ObjectSpace.RetrieveCollection<typeT>(
-                            new EqualValueCondition<StringValue>(alternativeLookUpProperty.PeltariaProperty, alternativeLookup)).FirstOrDefault();
+                            new EqualValueCondition<StringValue>(alternativeLookUpProperty.HarmoniqProperty, alternativeLookup)).FirstOrDefault();
                         if(targetObject != null)
                         {
                             //This is important, while we return the hubspot ID with the data entry down below, we "correct" the hubspotID on the object here, so if peltaria syncs it out,
@@ -218,22 +218,22 @@ namespace HubspotIntegration.ProcessHandlers
             {
                 // Association items are skipped here because RetrievePropertyAssociations links
                 // them separately.
-                if (!String.IsNullOrEmpty(item.PeltariaProperty) && item.AssociationMapping == null)
+                if (!String.IsNullOrEmpty(item.HarmoniqProperty) && item.AssociationMapping == null)
                 {
                     item.TrySetValue(targetObject, item.GetValue(obj));
                     //see above, then we cache and set those values we set above 
-                    if (cacheSchemaDefinition && schemaDefinition.PropertyInfos.FirstOrDefault(x => x.PropertyName == item.PeltariaProperty) == null)
+                    if (cacheSchemaDefinition && schemaDefinition.PropertyInfos.FirstOrDefault(x => x.PropertyName == item.HarmoniqProperty) == null)
                         schemaDefinition.PropertyInfos
-                            .Add().PropertyName = item.PeltariaProperty;
+                            .Add().PropertyName = item.HarmoniqProperty;
                 }
             }
 
             // ensure merge property is still in for remove dupliates
             if (((ObjectsSimplePublicObject)obj).Properties["hs_merged_object_ids"] != null)
             {
+                targetObject.MergedObjectIds = ((ObjectsSimplePublicObject)obj).Properties["hs_merged_object_ids"];
                 if (!schemaDefinition.PropertyInfos.Any(x => x.PropertyName == nameof(targetObject.MergedObjectIds)))
                 {
-                    targetObject.MergedObjectIds = ((ObjectsSimplePublicObject)obj).Properties["hs_merged_object_ids"];
                     schemaDefinition.PropertyInfos.Add().PropertyName = nameof(targetObject.MergedObjectIds);
                 }
             }

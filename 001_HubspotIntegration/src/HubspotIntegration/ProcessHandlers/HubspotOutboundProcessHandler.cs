@@ -141,7 +141,7 @@ namespace HubspotIntegration.ProcessHandlers
                                 {
                                     // Only links of this item's association type are removed, so
                                     // links of other types between the same two objects survive.
-                                    if (association.Type == item.AssociationType.Id)
+                                    if (association.Type == item.AssociationType.DisplayName)
                                     {
                                         associationsApi.DeleteCrmV3ObjectsObjectTypeObjectIdAssociationsToObjectTypeToObjectIdAssociationTypeArchive(from, o.HubspotID, to, association.Id, association.Type);
                                     }

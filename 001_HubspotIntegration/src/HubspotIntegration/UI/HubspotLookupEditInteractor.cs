@@ -11,7 +11,7 @@ namespace HubspotIntegration.UI
     /// Lookup editor that lists items by their DisplayName property, so typeT is expected to expose
     /// one.
     /// </summary>
-    public class HubspotLookupEditInteractor<typeT> : LookupEditInteractor<typeT> where typeT : new()
+    public class HubspotLookupEditInteractor<typeT> : LookupEditInteractor<typeT>
     {
         public HubspotLookupEditInteractor(IControlEventHandlerDelegate successor, Object dataSource, String dataMember, LookUpEdit control, bool bound) : base(successor, dataSource, dataMember, control, bound)
         {

@@ -1,18 +1,20 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.Core): what a business object tells its calculators when a property value changes.
-using System;
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.Core): what a business object tells its calculators and bound editors when a property value changes.
+using System.ComponentModel;
 
 namespace Intact.Evolution.Framework.Core
 {
-    public class PropertyChangedNotificationEventArgs : EventArgs
+    public class PropertyChangedNotificationEventArgs : PropertyChangedEventArgs
     {
-        public PropertyChangedNotificationEventArgs(string propertyName, object oldValue, object newValue)
+        public PropertyChangedNotificationEventArgs(string propertyName, object oldValue, object newValue) : base(propertyName)
         {
-            PropertyName = propertyName;
             OldValue = oldValue;
             NewValue = newValue;
         }
 
-        public string PropertyName { get; }
+        /// <summary>
+        /// The path of the changed property from the object told of it (its own name for a direct change).
+        /// </summary>
+        public string FullPropertyPath => PropertyName;
         public object OldValue { get; }
         public object NewValue { get; }
     }

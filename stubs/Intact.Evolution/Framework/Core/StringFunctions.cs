@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Intact.Evolution.Framework.Core
 {
@@ -80,6 +81,58 @@ namespace Intact.Evolution.Framework.Core
         public static string ToString(this IEnumerable items, string separator)
         {
             return string.Join(separator, items.Cast<object>().Select(x => x?.ToString()));
+        }
+
+        /// <summary>
+        /// True when the value is one of the items (exactly, case included).
+        /// </summary>
+        public static bool IsInList(this string value, params string[] items)
+        {
+            return items != null && items.Contains(value);
+        }
+
+        /// <summary>
+        /// A property path of the names, e.g. Options and SalesRep give "Options.SalesRep"; empty
+        /// names are left out.
+        /// </summary>
+        public static string JoinPropertyNames(params string[] names)
+        {
+            return string.Join(".", names.Where(x => !string.IsNullOrEmpty(x)));
+        }
+
+        /// <summary>
+        /// The letters and digits of the text only.
+        /// </summary>
+        public static string ExtractAlphaNumericsOnly(string value)
+        {
+            return value == null ? null : new string(value.Where(char.IsLetterOrDigit).ToArray());
+        }
+
+        /// <summary>
+        /// Each "[Property.Path]" in the text is replaced by that property's value on the object,
+        /// e.g. "https://x/[Code]" with Code "C1" gives "https://x/C1"; an unknown path gives
+        /// empty text.
+        /// </summary>
+        public static string ReplacePropertyNameMarkers(this string text, object subject)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return text;
+            }
+            return Regex.Replace(text, @"\[([^\[\]]+)\]", match =>
+            {
+                object value = subject;
+                foreach (var name in match.Groups[1].Value.Split('.'))
+                {
+                    var descriptor = value == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(value)[name.Trim()];
+                    value = descriptor?.GetValue(value);
+                    if (value is Intact.Evolution.Framework.CoreClasses.ObjectReference reference)
+                    {
+                        value = reference.Subject;
+                    }
+                }
+                return value?.ToString() ?? string.Empty;
+            });
         }
     }
 }

@@ -26,13 +26,17 @@ namespace Intact.Evolution.Framework.CoreClasses
         private int validationSuspended;
 
         /// <summary>
-        /// A new object: default values are set, then its calculators are attached; it starts
-        /// unmodified.
+        /// A new object: default values are set, then its calculators (its own, then those registered
+        /// with CalculatorFactory) are attached; it starts unmodified.
         /// </summary>
         protected BaseObject()
         {
             SetDefaultValues();
             CreateCalculators();
+            foreach (var calculator in CalculatorFactory.CreateCalculators(this))
+            {
+                AttachCalculator(calculator);
+            }
             modified = false;
         }
 
@@ -55,6 +59,16 @@ namespace Intact.Evolution.Framework.CoreClasses
         }
 
         /// <summary>
+        /// The stored value; an unset value-type property gives its type's default.
+        /// </summary>
+        public object GetValue(string propertyName)
+        {
+            object value = ReadValue(propertyName);
+            var type = value == null ? Info.GetPropertyInfo(propertyName)?.PropertyType : null;
+            return type != null && type.IsValueType ? Activator.CreateInstance(type) : value;
+        }
+
+        /// <summary>
         /// The value is converted to the property's declared type; a change marks the object
         /// modified and is told to its calculators.
         /// </summary>
@@ -74,7 +88,9 @@ namespace Intact.Evolution.Framework.CoreClasses
 
             values[propertyName] = newValue;
             modified = true;
-            OnPropertyChanged(new PropertyChangedNotificationEventArgs(propertyName, oldValue, newValue));
+            var changeArgs = new PropertyChangedNotificationEventArgs(propertyName, oldValue, newValue);
+            OnPropertyChanged(changeArgs);
+            propertyChanged?.Invoke(this, changeArgs);
         }
 
         /// <summary>
@@ -148,6 +164,28 @@ namespace Intact.Evolution.Framework.CoreClasses
             return null;
         }
 
+        /// <summary>
+        /// The choices offered for the property (what an editor lists), or null for a free value.
+        /// </summary>
+        public IList<propertyT> GetValidList<propertyT>(string propertyName) => GetValidListForProperty<propertyT>(propertyName);
+
+        /// <summary>
+        /// Lets the class say whether a property may be written just now.
+        /// </summary>
+        protected virtual void GetPropertyAccessInfo(string propertyName, IPropertyAccessInfo accessInfo)
+        {
+        }
+
+        /// <summary>
+        /// Whether the property may be written just now (what an editor asks before it allows a change).
+        /// </summary>
+        public bool CanWriteProperty(string propertyName)
+        {
+            var accessInfo = new PropertyAccessInfo();
+            GetPropertyAccessInfo(propertyName, accessInfo);
+            return !accessInfo.PreventWrite;
+        }
+
         #endregion
 
         #region Calculators
@@ -189,6 +227,11 @@ namespace Intact.Evolution.Framework.CoreClasses
         ObjectID IObjectIDProvider.ObjectID => objectID;
 
         internal ObjectID ObjectID => objectID;
+
+        /// <summary>
+        /// The number of the object's id in the store (0 before it is first stored).
+        /// </summary>
+        public ulong _ID => objectID?.ObjectIdentifier ?? 0;
 
         public bool IsPersistent() => persistent;
 

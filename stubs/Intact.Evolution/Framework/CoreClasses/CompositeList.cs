@@ -1,18 +1,19 @@
 // Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses): a list whose items belong to the object that holds it (composite items).
 using System;
+using Intact.Evolution.Framework.Core;
 
 namespace Intact.Evolution.Framework.CoreClasses
 {
-    public interface ICompositeItem
-    {
-    }
-
     public interface ICompositeList : System.Collections.IEnumerable
     {
     }
 
     public interface ICompositeList<itemT> : IManagedList<itemT>
     {
+        /// <summary>
+        /// Adds a new item (with its default values) and returns it.
+        /// </summary>
+        itemT Add();
     }
 
     [Serializable]
@@ -22,6 +23,13 @@ namespace Intact.Evolution.Framework.CoreClasses
     {
         public CompositeList(managerT manager) : base(manager)
         {
+        }
+
+        public itemT Add()
+        {
+            var item = (itemT)Activator.CreateInstance(typeof(itemT));
+            Add(item);
+            return item;
         }
 
         protected override void OnItemAdded(itemT item)

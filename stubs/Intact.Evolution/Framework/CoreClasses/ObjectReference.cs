@@ -15,6 +15,8 @@ namespace Intact.Evolution.Framework.CoreClasses
 
         public static implicit operator ObjectReference(BaseObject subject) => subject == null ? null : new ObjectReference(subject);
 
+        public static implicit operator BaseObject(ObjectReference reference) => reference?.Subject;
+
         public override bool Equals(object obj) => obj is ObjectReference other && ReferenceEquals(other.Subject, Subject);
 
         public override int GetHashCode() => Subject?.GetHashCode() ?? 0;

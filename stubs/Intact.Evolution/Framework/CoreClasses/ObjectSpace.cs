@@ -13,10 +13,16 @@ namespace Intact.Evolution.Framework.CoreClasses
 {
     public static class ObjectSpace
     {
-        private static readonly ObjectStore activeStore = new ObjectStore();
+        private static ObjectStore activeStore = new ObjectStore();
         private static readonly List<Tuple<Type, Type>> extensionTypes = new List<Tuple<Type, Type>>();
+        private static readonly List<Tuple<Type, string>> registeredTypes = new List<Tuple<Type, string>>();
 
         public static ObjectStore GetActiveStore() => activeStore;
+
+        /// <summary>
+        /// Makes the store the one every retrieval and transaction uses (the host does this at start-up).
+        /// </summary>
+        public static void SetActiveStore(ObjectStore store) => activeStore = store;
 
         public static IList<typeT> RetrieveCollection<typeT>() where typeT : BaseObject => RetrieveCollection<typeT>(null, (OrderCriteria)null);
 
@@ -55,6 +61,17 @@ namespace Intact.Evolution.Framework.CoreClasses
             return info.HasKeyProperty ? RetrieveSingle<typeT>(new EqualValueCondition<string>(info.KeyPropertyName, key)) : null;
         }
 
+        /// <summary>
+        /// The object of the type whose key property has this value, or null.
+        /// </summary>
+        public static BaseObject RetrieveObjectByKeyProperty(Type type, string key)
+        {
+            var info = TypeInfo.GetInfo(type);
+            return info.HasKeyProperty ? RetrieveCollection(type, new EqualValueCondition<string>(info.KeyPropertyName, key)).Cast<BaseObject>().FirstOrDefault() : null;
+        }
+
+        public static void StoreObject(Type type, BaseObject subject) => StoreObject(subject);
+
         public static void StoreObject(BaseObject subject)
         {
             var transaction = new Transaction();
@@ -72,14 +89,56 @@ namespace Intact.Evolution.Framework.CoreClasses
         public static void ProcessTransaction(Transaction transaction) => activeStore.Process(transaction);
 
         /// <summary>
-        /// Objects of baseT (and its subtypes) get an extensionT each.
+        /// Objects of baseT (and its subtypes) get an extensionT each; registering it again changes nothing.
         /// </summary>
         public static void RegisterExtension<extensionT, baseT>() where extensionT : Extension, new() where baseT : BaseObject
         {
             lock (extensionTypes)
             {
-                extensionTypes.Add(Tuple.Create(typeof(baseT), typeof(extensionT)));
+                if (!extensionTypes.Contains(Tuple.Create(typeof(baseT), typeof(extensionT))))
+                {
+                    extensionTypes.Add(Tuple.Create(typeof(baseT), typeof(extensionT)));
+                }
             }
+        }
+
+        /// <summary>
+        /// Makes the business class known to the application under a category (menus, images).
+        /// </summary>
+        public static void RegisterType<typeT>(string category) where typeT : BaseObject
+        {
+            lock (registeredTypes)
+            {
+                if (!registeredTypes.Any(x => x.Item1 == typeof(typeT)))
+                {
+                    registeredTypes.Add(Tuple.Create(typeof(typeT), category));
+                }
+            }
+        }
+
+        public static bool IsTypeRegistered(Type type)
+        {
+            lock (registeredTypes)
+            {
+                return registeredTypes.Any(x => x.Item1 == type);
+            }
+        }
+
+        public static IList<Type> GetTypesForCategory(string category)
+        {
+            lock (registeredTypes)
+            {
+                return registeredTypes.Where(x => x.Item2 == category).Select(x => x.Item1).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Brings what the store knows of the type (its computed and foreign-key properties) up to
+        /// date; read from their registries on each use here, so nothing is kept to refresh.
+        /// </summary>
+        public static void UpdateRegistration(Type type)
+        {
+            System.ComponentModel.TypeDescriptor.Refresh(type);
         }
 
         internal static IList<Type> GetExtensionTypes(Type type)

@@ -38,6 +38,7 @@ namespace Intact.Evolution.Framework.CoreClasses
             public Type Type;
             public bool Final;
             public Action<BaseObject, Transaction>[] Handlers;
+            public Delegate[] Registered;
         }
 
         private static readonly List<registration> registrations = new List<registration>();
@@ -63,9 +64,14 @@ namespace Intact.Evolution.Framework.CoreClasses
             Action<BaseObject, Transaction> wrap(SideEffectDelegate<typeT> handler) =>
                 handler == null ? (Action<BaseObject, Transaction>)null : (subject, transaction) => handler(new SideEffectExecutionArgs<typeT>((typeT)subject, transaction));
 
+            var registered = new Delegate[] { creation, update, deletion };
             lock (registrations)
             {
-                registrations.Add(new registration { Type = typeof(typeT), Final = final, Handlers = new[] { wrap(creation), wrap(update), wrap(deletion) } });
+                // The same handlers registered again for the type change nothing.
+                if (!registrations.Any(x => x.Type == typeof(typeT) && x.Final == final && x.Registered.SequenceEqual(registered)))
+                {
+                    registrations.Add(new registration { Type = typeof(typeT), Final = final, Handlers = new[] { wrap(creation), wrap(update), wrap(deletion) }, Registered = registered });
+                }
             }
         }
 

@@ -12,6 +12,29 @@ namespace Intact.Evolution.Framework.CoreClasses
     {
         public static T ConvertTo<T>(object value) => (T)ConvertTo(value, typeof(T));
 
+        /// <summary>
+        /// Converts through the type converters: the target type's converter taking the value's
+        /// type, else the value's converter giving the target type, else as ConvertTo.
+        /// </summary>
+        public static object ConvertToType(ITypeDescriptorContext context, Type type, object value)
+        {
+            if (value == null || type == null || type.IsInstanceOfType(value))
+            {
+                return value;
+            }
+            var targetConverter = TypeDescriptor.GetConverter(type);
+            if (targetConverter.CanConvertFrom(context, value.GetType()))
+            {
+                return targetConverter.ConvertFrom(context, CultureInfo.CurrentCulture, value);
+            }
+            var sourceConverter = TypeDescriptor.GetConverter(value);
+            if (sourceConverter.CanConvertTo(context, type))
+            {
+                return sourceConverter.ConvertTo(context, CultureInfo.CurrentCulture, value, type);
+            }
+            return ConvertTo(value, type);
+        }
+
         public static object ConvertTo(object value, Type type)
         {
             if (value == null)

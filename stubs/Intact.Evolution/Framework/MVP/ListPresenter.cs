@@ -17,8 +17,10 @@ namespace Intact.Evolution.Framework.MVP
 
         protected override void CreateModel()
         {
-            Model = new ListModel<typeT>(value);
+            Model = CreateModel(value);
         }
+
+        protected virtual ListModel<typeT> CreateModel(IList<typeT> value) => new ListModel<typeT>(value);
     }
 
     public class ObjectPresenter<typeT> : Presenter where typeT : BaseObject
@@ -38,5 +40,12 @@ namespace Intact.Evolution.Framework.MVP
         }
 
         protected virtual ObjectModel<typeT> CreateModel(typeT value) => new ObjectModel<typeT>(value);
+    }
+
+    /// <summary>
+    /// A presenter that shows its object in a workspace of smart parts.
+    /// </summary>
+    public interface IObjectWorkspacePresenter
+    {
     }
 }

@@ -1,7 +1,9 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.MVP): the presenter factories registered per business class, and the factory the host opens lists and objects through.
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.MVP): the presenter factories registered per business class, and the factory the host opens lists and objects through (a workspace when no factory is registered).
 using System;
 using System.Collections.Generic;
 using Intact.Evolution.Framework.CoreClasses;
+using Intact.Evolution.ERP.UI.Winforms.GenericUI;
+using Intact.Evolution.Framework.MVP.DevEx;
 
 namespace Intact.Evolution.Framework.MVP
 {
@@ -18,6 +20,7 @@ namespace Intact.Evolution.Framework.MVP
     public static class PresenterFactory
     {
         private static readonly Dictionary<Type, BaseListPresenterFactory> listFactories = new Dictionary<Type, BaseListPresenterFactory>();
+        private static readonly Dictionary<Type, BaseObjectPresenterFactory> objectFactories = new Dictionary<Type, BaseObjectPresenterFactory>();
 
         public static void RegisterListPresenterFactory<typeT>(BaseListPresenterFactory factory) where typeT : BaseObject
         {
@@ -27,17 +30,62 @@ namespace Intact.Evolution.Framework.MVP
             }
         }
 
+        public static void RegisterObjectPresenterFactory<typeT>(BaseObjectPresenterFactory factory) where typeT : BaseObject
+        {
+            lock (objectFactories)
+            {
+                objectFactories[typeof(typeT)] = factory;
+            }
+        }
+
         /// <summary>
-        /// The presenter from the factory registered for the type, else the host's default list.
+        /// The presenter from the factory registered for the type, else the host's default list
+        /// (of stored objects, with add and copy, when objects of the type can be made).
         /// </summary>
         public static Presenter CreateListPresenter<typeT>(IList<typeT> list) where typeT : BaseObject
         {
-            BaseListPresenterFactory factory;
-            lock (listFactories)
+            var factory = Find(listFactories, typeof(typeT));
+            if (factory != null)
             {
-                listFactories.TryGetValue(typeof(typeT), out factory);
+                return factory.CreateListPresenter(list);
             }
-            return factory != null ? factory.CreateListPresenter(list) : new ListPresenter<typeT>(list, PresenterMode.ExistingObject);
+            return !typeof(typeT).IsAbstract && typeof(typeT).GetConstructor(Type.EmptyTypes) != null
+                ? (Presenter)Activator.CreateInstance(typeof(GenericPersistentListPresenter<>).MakeGenericType(typeof(typeT)), list)
+                : new ListWorkspacePresenter<typeT>(list);
+        }
+
+        public static Presenter CreatePresenterForType<typeT>(typeT subject, PresenterMode presenterMode = PresenterMode.ReadWrite) where typeT : BaseObject
+        {
+            return CreatePresenterForType(subject?.GetType() ?? typeof(typeT), subject, presenterMode, false);
+        }
+
+        /// <summary>
+        /// The presenter from the factory registered for the type (or the nearest base type), else
+        /// the host's default workspace for the object.
+        /// </summary>
+        public static Presenter CreatePresenterForType(Type type, BaseObject subject, PresenterMode presenterMode, bool isNew)
+        {
+            var factory = Find(objectFactories, type);
+            if (factory != null)
+            {
+                return factory.CreatePresenter(subject, presenterMode);
+            }
+            return (Presenter)Activator.CreateInstance(typeof(ObjectWorkspacePresenter<>).MakeGenericType(type), subject, presenterMode);
+        }
+
+        private static factoryT Find<factoryT>(Dictionary<Type, factoryT> factories, Type type) where factoryT : class
+        {
+            lock (factories)
+            {
+                for (var t = type; t != null; t = t.BaseType)
+                {
+                    if (factories.TryGetValue(t, out var factory))
+                    {
+                        return factory;
+                    }
+                }
+            }
+            return null;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Intact.Evolution.Framework.CoreClasses.ConditionClasses
         public override bool Evaluate(object subject, IDictionary<string, object> parameters)
         {
             var text = ConditionValues.Normalise(ReadValue(subject, parameters))?.ToString() ?? string.Empty;
-            var part = ConditionValues.Normalise(Value)?.ToString() ?? string.Empty;
+            var part = ConditionValues.Normalise(CompareValue(Value, parameters))?.ToString() ?? string.Empty;
             return text.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
         }
     }

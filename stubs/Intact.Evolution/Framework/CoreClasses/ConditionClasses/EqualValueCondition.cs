@@ -1,4 +1,4 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses.ConditionClasses): the property equals the value.
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses.ConditionClasses): the property equals the value (or the parameter the value names).
 using System;
 using System.Collections.Generic;
 
@@ -14,6 +14,6 @@ namespace Intact.Evolution.Framework.CoreClasses.ConditionClasses
 
         public typeT Value { get; }
 
-        public override bool Evaluate(object subject, IDictionary<string, object> parameters) => ConditionValues.AreEqual(ReadValue(subject, parameters), Value);
+        public override bool Evaluate(object subject, IDictionary<string, object> parameters) => ConditionValues.AreEqual(ReadValue(subject, parameters), CompareValue(Value, parameters));
     }
 }

@@ -4,12 +4,13 @@ using System;
 namespace Intact.Evolution.Framework.CoreClasses.Reflection
 {
     /// <summary>
-    /// The type's registered number and the developer it belongs to.
+    /// The type's registered number and the developer it belongs to (none for a number given
+    /// without one).
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
     public class TypeIdentifierAttribute : Attribute
     {
-        public TypeIdentifierAttribute(uint identifier, string developerID)
+        public TypeIdentifierAttribute(uint identifier, string developerID = null)
         {
             Identifier = identifier;
             DeveloperID = developerID;
@@ -53,7 +54,8 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
     }
 
     /// <summary>
-    /// FALSE marks a property that is not stored.
+    /// FALSE and Never mark a property that is not stored; Proxied one whose value is worked out
+    /// from other stored data when read.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class PersistencyAttribute : Attribute
@@ -61,7 +63,9 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
         public enum Persistency
         {
             TRUE,
-            FALSE
+            FALSE,
+            Never,
+            Proxied
         }
 
         public PersistencyAttribute(Persistency persistency)
@@ -70,5 +74,32 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
         }
 
         public Persistency Value { get; }
+    }
+}
+
+namespace Intact.Evolution.Framework.CoreClasses.Reflection
+{
+    /// <summary>
+    /// The store keeps an index of the property's values.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class IndexedAttribute : Attribute
+    {
+    }
+
+    /// <summary>
+    /// The names a class is shown by, singular and plural.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class TypeDisplayNameAttribute : Attribute
+    {
+        public TypeDisplayNameAttribute(string displayName, string pluralDisplayName)
+        {
+            DisplayName = displayName;
+            PluralDisplayName = pluralDisplayName;
+        }
+
+        public string DisplayName { get; }
+        public string PluralDisplayName { get; }
     }
 }

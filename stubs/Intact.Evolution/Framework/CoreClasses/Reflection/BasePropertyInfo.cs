@@ -16,7 +16,8 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
             Name = property.Name;
             PropertyType = property.PropertyType;
             DeclaringType = property.DeclaringType;
-            IsPersistable = property.CanWrite && (Attribute.GetCustomAttribute(property, typeof(PersistencyAttribute)) as PersistencyAttribute)?.Value != PersistencyAttribute.Persistency.FALSE;
+            var persistency = (Attribute.GetCustomAttribute(property, typeof(PersistencyAttribute)) as PersistencyAttribute)?.Value;
+            IsPersistable = property.CanWrite && persistency != PersistencyAttribute.Persistency.FALSE && persistency != PersistencyAttribute.Persistency.Never && persistency != PersistencyAttribute.Persistency.Proxied;
             IsRequired = Attribute.IsDefined(property, typeof(RequiredAttribute));
             OwnershipType = PropertyOwnershipType.Earned;
             kindType = SelectKind(ownerType, PropertyType, out var listType);

@@ -39,6 +39,14 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
 
         public static TypeInfo GetInfo(Type type) => infos.GetOrAdd(type, x => new TypeInfo(x));
 
+        /// <summary>
+        /// Calls the visitor with this business class as its type argument.
+        /// </summary>
+        public void Accept(IBaseObjectTypeVisitor visitor)
+        {
+            typeof(IBaseObjectTypeVisitor).GetMethod(nameof(IBaseObjectTypeVisitor.VisitBaseObjectType)).MakeGenericMethod(Type).Invoke(visitor, null);
+        }
+
         public Type Type { get; }
 
         public IEnumerable<BasePropertyInfo> Properties => properties.Values;
@@ -48,6 +56,11 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
             BasePropertyInfo info;
             return propertyName != null && properties.TryGetValue(propertyName, out info) ? info : null;
         }
+
+        /// <summary>
+        /// What the class of that type knows of the named property, or null.
+        /// </summary>
+        public static BasePropertyInfo GetPropertyInfo(Type type, string propertyName) => type == null ? null : GetInfo(type).GetPropertyInfo(propertyName);
 
         public string KeyPropertyName { get; }
         public bool HasKeyProperty => !string.IsNullOrEmpty(KeyPropertyName);

@@ -29,6 +29,11 @@ namespace Intact.Evolution.Framework.CoreClasses.TransactionClasses
             pending.Enqueue(new task { Kind = taskKind.Store, Subject = subject });
         }
 
+        public void AddStoreObjectTask<typeT>(typeT subject) where typeT : BaseObject
+        {
+            AddStoreObjectTask((BaseObject)subject);
+        }
+
         public void AddDeleteObjectTask(BaseObject subject)
         {
             pending.Enqueue(new task { Kind = taskKind.Delete, Subject = subject });

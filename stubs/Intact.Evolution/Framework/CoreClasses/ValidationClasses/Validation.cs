@@ -23,10 +23,11 @@ namespace Intact.Evolution.Framework.CoreClasses.ValidationClasses
     public static class Validation
     {
         private static readonly List<Tuple<Type, Func<BaseObject, ValidationResultEventArgs>>> validators = new List<Tuple<Type, Func<BaseObject, ValidationResultEventArgs>>>();
+        private static readonly HashSet<Tuple<Type, string, Delegate>> registered = new HashSet<Tuple<Type, string, Delegate>>();
 
         public static void Register<typeT>(ObjectValidationHandler<typeT> handler) where typeT : BaseObject
         {
-            Add(typeof(typeT), subject =>
+            Add(typeof(typeT), null, handler, subject =>
             {
                 var args = new ObjectValidationEventArgs<typeT>((typeT)subject);
                 handler(args);
@@ -39,7 +40,7 @@ namespace Intact.Evolution.Framework.CoreClasses.ValidationClasses
         /// </summary>
         public static void Register<typeT, propertyT>(string propertyName, ValidationHandler<typeT, propertyT, typeT> handler) where typeT : BaseObject
         {
-            Add(typeof(typeT), subject =>
+            Add(typeof(typeT), propertyName, handler, subject =>
             {
                 var args = new ValidationEventArgs<propertyT>(subject.GetValue<propertyT>(propertyName));
                 handler((typeT)subject, args, (typeT)subject);
@@ -47,17 +48,36 @@ namespace Intact.Evolution.Framework.CoreClasses.ValidationClasses
             });
         }
 
-        private static void Add(Type type, Func<BaseObject, ValidationResultEventArgs> validator)
+        /// <summary>
+        /// As above, the handler's context being the object validated.
+        /// </summary>
+        public static void Register<typeT, propertyT, contextT>(string propertyName, ValidationHandler<typeT, propertyT, contextT> handler) where typeT : BaseObject where contextT : BaseObject
+        {
+            Add(typeof(typeT), propertyName, handler, subject =>
+            {
+                var args = new ValidationEventArgs<propertyT>(subject.GetValue<propertyT>(propertyName));
+                handler((typeT)subject, args, subject as contextT);
+                return args;
+            });
+        }
+
+        /// <summary>
+        /// The same handler registered again for the type and property changes nothing.
+        /// </summary>
+        private static void Add(Type type, string propertyName, Delegate handler, Func<BaseObject, ValidationResultEventArgs> validator)
         {
             lock (validators)
             {
-                validators.Add(Tuple.Create(type, validator));
+                if (registered.Add(Tuple.Create(type, propertyName, handler)))
+                {
+                    validators.Add(Tuple.Create(type, validator));
+                }
             }
         }
 
         /// <summary>
-        /// Runs the validators of the subject's class: warnings and confirmations are shown, a
-        /// critical result throws and so stops the store.
+        /// Runs the validators of the subject's class: warnings are shown, a confirmation asks the
+        /// user (no stops the store), an error or critical result throws and so stops the store.
         /// </summary>
         internal static void Validate(BaseObject subject)
         {
@@ -72,13 +92,30 @@ namespace Intact.Evolution.Framework.CoreClasses.ValidationClasses
                 switch (result.Severity)
                 {
                     case ValidationErrorSeverity.Critical:
+                    case ValidationErrorSeverity.Error:
                         throw new ValidationException(result.Message);
-                    case ValidationErrorSeverity.Warning:
                     case ValidationErrorSeverity.Confirm:
+                        if (!SimpleMessagePresenterFactory.GetConfirmation("{0} Do you want to continue?", result.Message))
+                        {
+                            throw new ValidationException(result.Message);
+                        }
+                        break;
+                    case ValidationErrorSeverity.Warning:
                         SimpleMessagePresenterFactory.ShowMessage(result.Message);
                         break;
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// The validators of one business class.
+    /// </summary>
+    public static class Validation<typeT> where typeT : BaseObject
+    {
+        public static void Register<propertyT>(string propertyName, ValidationHandler<typeT, propertyT, typeT> handler)
+        {
+            Validation.Register<typeT, propertyT>(propertyName, handler);
         }
     }
 }

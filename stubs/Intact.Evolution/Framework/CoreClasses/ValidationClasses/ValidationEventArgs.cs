@@ -8,6 +8,7 @@ namespace Intact.Evolution.Framework.CoreClasses.ValidationClasses
         None,
         Warning,
         Confirm,
+        Error,
         Critical
     }
 

@@ -1,0 +1,77 @@
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses.IntegrationServices): the outbound task: messages queued with the transaction that made them, handed one by one to its outbound adapter.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Intact.Evolution.Framework.Core;
+using Intact.Evolution.Framework.CoreClasses;
+using Intact.Evolution.Framework.CoreClasses.TransactionClasses;
+
+namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
+{
+    [Serializable]
+    public class IntegrationServiceOutboundMessageTask : BaseObject<IntegrationServiceOutboundMessageTask>
+    {
+        public ShortDescription Name
+        {
+            get { return GetValue<ShortDescription>("Name"); }
+            set { SetValue("Name", value); }
+        }
+
+        /// <summary>
+        /// Makes the adapter that sends this task's messages.
+        /// </summary>
+        public IIntegrationServiceOutboundAdapterFactory AdapterFactory
+        {
+            get { return GetValue<IIntegrationServiceOutboundAdapterFactory>("AdapterFactory"); }
+            set { SetValue("AdapterFactory", value); }
+        }
+
+        public IIntegrationServiceOutboundAdapterConfiguration AdapterConfiguration
+        {
+            get { return GetValue<IIntegrationServiceOutboundAdapterConfiguration>("AdapterConfiguration"); }
+            set { SetValue("AdapterConfiguration", value); }
+        }
+
+        public IIntegrationServiceOutboundAdapterConfiguration GetAdapterConfiguration() => AdapterConfiguration;
+
+        /// <summary>
+        /// Queues the message in the transaction: it is kept only if the transaction succeeds.
+        /// </summary>
+        public void Enqueue(string content, Transaction transaction)
+        {
+            transaction.AddStoreObjectTask(new IntegrationServiceOutboundQueue { SourceMessageTask = this, Content = content });
+        }
+
+        /// <summary>
+        /// Hands each pending message, in the order queued, to a new adapter of the task; a message is
+        /// marked Sent, or Failed with the adapter's errors (or the exception) as its message.
+        /// </summary>
+        public IList<IntegrationServiceSendOperationResult> ProcessQueue()
+        {
+            var results = new List<IntegrationServiceSendOperationResult>();
+            var operation = StatusInformationManager.BeginOperation(Name?.Value ?? "Outbound task");
+            var pending = ObjectSpace.RetrieveCollection<IntegrationServiceOutboundQueue>()
+                .Where(x => x.SourceMessageTask == this && x.Status == IntegrationServiceOutboundQueue.queueStatus.Pending).ToList();
+            foreach (var queue in pending)
+            {
+                IntegrationServiceSendOperationResult result;
+                try
+                {
+                    result = AdapterFactory.CreateAdapter().ProcessQueueMessage(queue, operation);
+                }
+                catch (Exception ex)
+                {
+                    result = new IntegrationServiceSendOperationResult();
+                    result.ErrorList.Add(Intact.Evolution.Framework.CoreClasses.ValidationClasses.ValidationErrorSeverity.Error, ex.Message);
+                }
+                queue.Status = result.ErrorList.Count == 0 ? IntegrationServiceOutboundQueue.queueStatus.Sent : IntegrationServiceOutboundQueue.queueStatus.Failed;
+                queue.Message = result.ErrorList.Count == 0 ? null : result.ErrorList.ToString();
+                ObjectSpace.StoreObject(queue);
+                operation.RecordProcessed();
+                results.Add(result);
+            }
+            operation.End();
+            return results;
+        }
+    }
+}

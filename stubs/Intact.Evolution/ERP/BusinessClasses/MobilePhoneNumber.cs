@@ -1,0 +1,16 @@
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses): a mobile telephone number.
+using System;
+using Intact.Evolution.Framework.Core;
+
+namespace Intact.Evolution.ERP.BusinessClasses
+{
+    [Serializable]
+    public class MobilePhoneNumber : StringValue
+    {
+        public MobilePhoneNumber(string value) : base(value)
+        {
+        }
+
+        public static implicit operator MobilePhoneNumber(string value) => value == null ? null : new MobilePhoneNumber(value);
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses): a telephone number.
+using System;
+using Intact.Evolution.Framework.Core;
+
+namespace Intact.Evolution.ERP.BusinessClasses
+{
+    [Serializable]
+    public class PhoneNumber : StringValue
+    {
+        public PhoneNumber(string value) : base(value)
+        {
+        }
+
+        public static implicit operator PhoneNumber(string value) => value == null ? null : new PhoneNumber(value);
+    }
+}

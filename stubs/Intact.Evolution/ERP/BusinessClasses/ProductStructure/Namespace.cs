@@ -1,0 +1,7 @@
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses.ProductStructure): the namespace only, which a plug-in file imports and does not use.
+namespace Intact.Evolution.ERP.BusinessClasses.ProductStructure
+{
+    internal static class Namespace
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses): a supplier (a trading entity).
+using System;
+using Intact.Evolution.Framework.ComponentModel;
+
+namespace Intact.Evolution.ERP.BusinessClasses
+{
+    [Serializable]
+    [System.ComponentModel.TypeDescriptionProvider(typeof(TypeDescriptionProvider<Supplier>))]
+    public class Supplier : TradingEntity<Supplier>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses.TypeDescriptors): the namespace only, which a plug-in file imports and does not use.
+namespace Intact.Evolution.ERP.BusinessClasses.TypeDescriptors
+{
+    internal static class Namespace
+    {
+    }
+}

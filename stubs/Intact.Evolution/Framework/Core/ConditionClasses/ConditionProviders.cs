@@ -1,0 +1,20 @@
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.Core.ConditionClasses): what a business object tells the condition editor about its condition properties (the type they test, where that type comes from, the properties offered).
+using System;
+
+namespace Intact.Evolution.Framework.Core.ConditionClasses
+{
+    public interface IConditionTargetTypePropertyNameProvider
+    {
+        string GetConditionTargetTypePropertyName(string conditionPropertyName);
+    }
+
+    public interface IConditionTargetTypeProvider
+    {
+        Type GetConditionTargetType(string conditionPropertyName);
+    }
+
+    public interface IConditionObjectGraphOptionsProvider
+    {
+        ObjectGraphOptions GetObjectGraphOptions(string conditionPropertyName);
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.Core.Reporting.ReportNamedProperty): the namespace only, which a plug-in file imports and does not use.
+namespace Intact.Evolution.Framework.Core.Reporting.ReportNamedProperty
+{
+    internal static class Namespace
+    {
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.Core): formatted (rich) text.
+using System;
+
+namespace Intact.Evolution.Framework.Core
+{
+    [Serializable]
+    public class RtfValue : MemoValue
+    {
+        public RtfValue(string value) : base(value)
+        {
+        }
+
+        public static implicit operator RtfValue(string value) => value == null ? null : new RtfValue(value);
+    }
+}

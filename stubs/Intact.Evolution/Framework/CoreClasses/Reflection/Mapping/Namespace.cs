@@ -1,0 +1,7 @@
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses.Reflection.Mapping): the namespace only, which a plug-in file imports and does not use.
+namespace Intact.Evolution.Framework.CoreClasses.Reflection.Mapping
+{
+    internal static class Namespace
+    {
+    }
+}

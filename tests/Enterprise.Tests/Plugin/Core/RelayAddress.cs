@@ -1,0 +1,34 @@
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Reflection;
+
+namespace Enterprise.Tests.Plugin.Core
+{
+    /// <summary>
+    /// Points the plug-in's relay address (the appSettings entry HubspotRelayAddress) at a stand-in
+    /// server, in the running process's configuration.
+    /// </summary>
+    internal static class RelayAddress
+    {
+        private const string Key = "HubspotRelayAddress";
+
+        public static void Set(string address)
+        {
+            // Mono builds AppSettings anew from its cached configuration on each read.
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            if (system?.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(system) is Configuration configuration)
+            {
+                configuration.AppSettings.Settings.Remove(Key);
+                if (address != null)
+                {
+                    configuration.AppSettings.Settings.Add(Key, address);
+                }
+                return;
+            }
+            // .NET Framework keeps one read-only collection.
+            var settings = ConfigurationManager.AppSettings;
+            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
+            settings[Key] = address;
+        }
+    }
+}

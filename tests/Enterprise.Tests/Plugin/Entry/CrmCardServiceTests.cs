@@ -1,0 +1,126 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using HubspotIntegration.APICustomServices;
+using HubspotIntegration.BusinessClasses;
+using HubspotIntegration.IntegrationServices;
+using Intact.Evolution.ERP.BusinessClasses;
+using Intact.Evolution.ERP.WebServices.RESTAPI;
+using Intact.Evolution.ERP.WebServices.RESTAPI.HostingService;
+using Intact.Evolution.Framework.CoreClasses;
+using Intact.Evolution.Framework.CoreClasses.ConditionClasses;
+using Nancy;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using HttpStatusCode = System.Net.HttpStatusCode;
+
+namespace Enterprise.Tests.Plugin.Entry
+{
+    /// <summary>
+    /// An ERP record a CRM card lists: it names the HubSpot contact it belongs to.
+    /// </summary>
+    public class CardOrder : BaseObject<CardOrder>
+    {
+        public DocumentNumber ContactHubspotID { get => GetValue<DocumentNumber>("ContactHubspotID"); set => SetValue("ContactHubspotID", value); }
+        public ShortDescription Reference { get => GetValue<ShortDescription>("Reference"); set => SetValue("Reference", value); }
+        public bool Open { get => GetValue<bool>("Open"); set => SetValue("Open", value); }
+    }
+
+    /// <summary>
+    /// J14: HubSpot's CRM card requests, passed on by the relay, served over loopback HTTP.
+    /// </summary>
+    public class CrmCardServiceTests : IDisposable
+    {
+        private const string Card = "portalId=123&associatedObjectID=501&associatedObjectType=CONTACT&crmCardID=77";
+        private readonly RESTAPIHostingService host = new RESTAPIHostingService();
+        private readonly HttpClient client = new HttpClient();
+
+        public CrmCardServiceTests()
+        {
+            PluginSetup.Start();
+            ObjectSpace.StoreObject(new IntegrationServicesInboundHubspotConfiguration { PortalID = "123", AuthenticationKey = "relay-key" });
+            ObjectSpace.StoreObject(new HubspotContact { HubspotID = "501", CreatedOrUpdatedFromHubspot = true });
+            var card = new HubspotCardConfiguration
+            {
+                CRMCard = "77|Open orders", AssociatedObjectType = typeof(HubspotContact), LookupObjectType = typeof(CardOrder),
+                HubspotObjectIDProperty = "ContactHubspotID", Condition = new EqualValueCondition<bool>("Open", true),
+                SortProperty = "Reference", SortDirection = ListSortDirection.Descending, TitlePropertyName = "Reference",
+            };
+            card.PropertyMaps.Add(new HubspotCardConfiguration.propertyMap { PropertyName = "Reference", Label = "Order" });
+            ObjectSpace.StoreObject(card);
+            host.Start();
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            client.Dispose();
+        }
+
+        private HttpResponseMessage Get(string query, string key = "relay-key")
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, host.BaseUrl + "HubSpot?" + query);
+            if (key != null)
+            {
+                request.Headers.Add("X-Auth-Key", key);
+            }
+            return client.SendAsync(request).Result;
+        }
+
+        [Fact]
+        public void CardRequest_FromTheRelay_ListsTheContactsRecordsThatMeetTheCondition_FiveAtMostInTheConfiguredOrder()
+        {
+            for (int i = 1; i <= 7; i++)
+            {
+                ObjectSpace.StoreObject(new CardOrder { ContactHubspotID = "501", Reference = $"SO-{i}", Open = i != 7 });
+            }
+            ObjectSpace.StoreObject(new CardOrder { ContactHubspotID = "502", Reference = "SO-9", Open = true });
+
+            var response = Get(Card);
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            var results = (JArray)JObject.Parse(response.Content.ReadAsStringAsync().Result)["results"];
+            Assert.Equal(new[] { "SO-6", "SO-5", "SO-4", "SO-3", "SO-2" }, results.Select(x => (string)x["title"]));
+            Assert.Equal(new[] { "Order", "STRING", "SO-6" }, new[] { "label", "dataType", "value" }.Select(x => (string)results[0]["properties"][0][x]));
+        }
+
+        [Theory]
+        [InlineData("relay-key", "portalId=999&")]
+        [InlineData("other-key", "")]
+        [InlineData(null, "")]
+        public void CardRequest_WithoutThePortalsRelayKey_IsRefused(string key, string otherPortal)
+        {
+            Assert.Equal(HttpStatusCode.Unauthorized, Get(otherPortal + Card, key).StatusCode);
+        }
+
+        [Theory]
+        [InlineData("associatedObjectType=CONTACT&crmCardID=77", "Associated Object ID not provided")]
+        [InlineData("associatedObjectID=None&associatedObjectType=CONTACT&crmCardID=77", "Associated Object ID not provided")]
+        [InlineData("associatedObjectID=501&crmCardID=77", "Associated Object Type not provided")]
+        [InlineData("associatedObjectID=501&associatedObjectType=CONTACT", "CRM Card ID not provided")]
+        [InlineData("associatedObjectID=501&associatedObjectType=CONTACT&crmCardID=78", "Unable to find a matching CRM Card Configuration")]
+        [InlineData("associatedObjectID=501&associatedObjectType=DEAL&crmCardID=77", "Unable to find a matching CRM Card Configuration")]
+        [InlineData("associatedObjectID=502&associatedObjectType=CONTACT&crmCardID=77", "Unable to find a matching CONTACT with ID 502")]
+        public void CardRequest_WithAMissingOrUnknownParameter_IsABadRequestSayingWhich(string query, string reason)
+        {
+            var response = Get("portalId=123&" + query);
+
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            Assert.Equal(reason, response.ReasonPhrase);
+        }
+
+        [Fact]
+        public void OtherVerbs_AreNotImplemented_EachNamingItself()
+        {
+            var service = new HubspotAPICustomService();
+            var args = new APICustomServiceExecutionArgs(new Request("POST", "/HubSpot", "", null));
+
+            var responses = new[] { service.Post(args), service.Put(args), service.Delete(args) }.Cast<Response>().ToList();
+
+            Assert.All(responses, x => Assert.Equal(Nancy.HttpStatusCode.NotImplemented, x.StatusCode));
+            Assert.Equal(new[] { "Post", "Put", "Delete" }, responses.Select(x => x.ReasonPhrase.Split(' ')[0]));
+        }
+    }
+}

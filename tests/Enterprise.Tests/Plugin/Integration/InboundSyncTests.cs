@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using HubspotIntegration.BusinessClasses;
+using HubspotIntegration.ProcessHandlers;
+using Intact.Evolution.Framework.Core;
+using Intact.Evolution.Framework.CoreClasses;
+using Xunit;
+
+namespace Enterprise.Tests.Plugin.Integration
+{
+    /// <summary>
+    /// J3: the scheduled receive task runs the inbound adapter, whose channel runs each mapping's
+    /// handler against HubSpot; the messages it returns are stored as sync objects.
+    /// </summary>
+    public class InboundSyncTests : IntegrationTest
+    {
+        public InboundSyncTests() : base(new
+        {
+            properties = new
+            {
+                company = new object[]
+                {
+                    new { name = "name", label = "Name" },
+                    new { name = "industry", label = "Industry", options = new[] { new { value = "RETAIL", label = "Retail" }, new { value = "SOFTWARE", label = "Software" } } },
+                },
+            },
+            pipelines = new { deal = new[] { new { id = "sales", label = "Sales", stages = new[] { new { id = "won", label = "Won" } } } } },
+            records = new
+            {
+                // 51 live companies (two search pages of 50) and one HubSpot has archived, id 1052.
+                company = Enumerable.Range(1, 51).Select(i => (object)new { properties = new { name = "Co" + i, industry = "RETAIL" } })
+                    .Concat(new[] { new { properties = new { name = "Gone" }, archived = true } }),
+            },
+        })
+        {
+        }
+
+        [Fact]
+        public void ScheduledRun_MirrorsEveryPageOfCompanies_TheirOptionsAndDeletions_AndMovesLastScanned()
+        {
+            ObjectSpace.StoreObject(new HubspotCompany { HubspotID = "1052", CreatedOrUpdatedFromHubspot = true });
+            ObjectSpace.StoreObject(new HubspotPropertyOption { ObjectType = "Company", PropertyName = "industry", Value = "MINING" });
+            var mapping = Inbound(new HubspotInboundCompanyProcessHandler.factory(), "name|Name=Name", "industry|Industry=Details");
+
+            var result = ReceiveTask.Run();
+
+            Assert.Equal(0, result.ErrorList.Count);
+            var companies = ObjectSpace.RetrieveCollection<HubspotCompany>();
+            Assert.Equal(51, companies.Count);
+            Assert.Equal("RETAIL", (string)ObjectSpace.RetrieveObjectByKeyProperty<HubspotCompany>("1051").Details);
+            Assert.Equal(new[] { "RETAIL", "SOFTWARE" }, ObjectSpace.RetrieveCollection<HubspotPropertyOption>().Select(x => (string)x.Value).OrderBy(x => x));
+            Assert.True(mapping.LastScanned > DateTime.Now.AddMinutes(-1));
+        }
+
+        [Fact]
+        public void NextRun_PullsOnlyWhatChangedSinceLastScanned()
+        {
+            Inbound(new HubspotInboundCompanyProcessHandler.factory(), "name|Name=Name");
+            ReceiveTask.Run();
+            Call(new HttpMethod("PATCH"), "/crm/v3/objects/companies/1007", new { properties = new { name = "Renamed" } });
+
+            var result = ReceiveTask.Run();
+
+            Assert.Single(result.Data);
+            Assert.Equal("Renamed", (string)ObjectSpace.RetrieveObjectByKeyProperty<HubspotCompany>("1007").Name);
+        }
+
+        [Fact]
+        public void RecordsFailingTheSyncCondition_AreQueuedWithAMessage_AndNotMirrored()
+        {
+            var mapping = Inbound(new HubspotInboundCompanyProcessHandler.factory(), "name|Name=Name");
+            mapping.SyncCondition = new Intact.Evolution.Framework.CoreClasses.ConditionClasses.EqualValueCondition<Intact.Evolution.ERP.BusinessClasses.LongDescription>("Name", "Co7");
+
+            ReceiveTask.Run();
+
+            Assert.Equal("1007", (string)ObjectSpace.RetrieveCollection<HubspotCompany>().Single().HubspotID);
+            Assert.Equal(50, ObjectSpace.RetrieveCollection<HubspotSyncObject>().Count(x => !string.IsNullOrEmpty(x.Message)));
+        }
+
+        [Fact]
+        public void DealRun_CopiesPipelinesAndStages_AndArchivesPipelinesHubspotNoLongerHas()
+        {
+            var old = new HubspotPipeline { HubspotID = "old", Name = "Old", ObjectType = typeof(HubspotDeal) };
+            ObjectSpace.StoreObject(old);
+            Inbound(new HubspotInboundDealProcessHandler.factory(), "dealname|Deal name=Name");
+
+            ReceiveTask.Run();
+
+            var sales = ObjectSpace.RetrieveCollection<HubspotPipeline>().Single(x => (string)x.HubspotID == "sales");
+            Assert.Equal("Won", (string)sales.Stages.Single().Name);
+            Assert.True(old.Archived);
+        }
+
+        [Fact]
+        public void AFailingMapping_BecomesAnErrorAndAnExceptionLogRow_AndLastScannedStays()
+        {
+            var mapping = Inbound(new HubspotInboundCompanyProcessHandler.factory(), "name|Name=Name");
+            Configuration.APIKey = "revoked";
+
+            var result = new HubspotIntegration.IntegrationServices.IntegrationServicesInboundHubspotChannel().GetData(Configuration, StatusInformationManager.BeginOperation("Hubspot"));
+
+            Assert.Contains("Mapping sync exception", result.ErrorList.ToString());
+            Assert.Equal("Scheduled Sync", (string)ObjectSpace.RetrieveCollection<HubspotIntegrationExceptionLog>().Single().APIName);
+            Assert.Equal(DateTime.MinValue, mapping.LastScanned);
+        }
+    }
+}
