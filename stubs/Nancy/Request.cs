@@ -8,17 +8,11 @@ namespace Nancy
 {
     public class Request
     {
-        public Request(string method, string path, string queryString, IDictionary<string, IEnumerable<string>> headers)
+        public Request(string queryString, IDictionary<string, IEnumerable<string>> headers)
         {
-            Method = method;
-            Path = path;
             Query = DynamicDictionary.FromQueryString(queryString);
             Headers = new RequestHeaders(headers ?? new Dictionary<string, IEnumerable<string>>());
         }
-
-        public string Method { get; }
-
-        public string Path { get; }
 
         /// <summary>
         /// The query values by name (Query.name); a name not in the query reads as null.

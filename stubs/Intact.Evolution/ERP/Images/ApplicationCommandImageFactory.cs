@@ -13,13 +13,5 @@ namespace Intact.Evolution.ERP.Images
         {
             images[Tuple.Create(category, section)] = image;
         }
-
-        /// <summary>
-        /// The image registered for the section of the category, or null.
-        /// </summary>
-        public static Image GetImageForCategorySection(string category, string section)
-        {
-            return images.TryGetValue(Tuple.Create(category, section), out var image) ? image : null;
-        }
     }
 }

@@ -19,7 +19,20 @@ namespace Intact.Evolution.Framework.ComponentModel
 
         private static PropertyDescriptorCollection Wrap(PropertyDescriptorCollection properties)
         {
-            return new PropertyDescriptorCollection(properties.Cast<PropertyDescriptor>().Select(x => (x.IsReadOnly && ItemTypeOf(x.PropertyType) == null) || x is convertingPropertyDescriptor ? x : new convertingPropertyDescriptor(x)).ToArray(), true);
+            return new PropertyDescriptorCollection(properties.Cast<PropertyDescriptor>().Select(Wrap).ToArray(), true);
+        }
+
+        private static PropertyDescriptor Wrap(PropertyDescriptor property)
+        {
+            if (property is convertingPropertyDescriptor)
+            {
+                return property;
+            }
+            if (ItemTypeOf(property.PropertyType) != null)
+            {
+                return new listPropertyDescriptor(property);
+            }
+            return property.IsReadOnly ? property : new convertingPropertyDescriptor(property);
         }
 
         /// <summary>
@@ -30,7 +43,7 @@ namespace Intact.Evolution.Framework.ComponentModel
             return new[] { type }.Concat(type.GetInterfaces()).FirstOrDefault(x => x.IsGenericType && x.GetGenericTypeDefinition() == typeof(IManagedList<>))?.GetGenericArguments()[0];
         }
 
-        private class convertingPropertyDescriptor : PropertyDescriptor, IListPropertyInfoProvider
+        private class convertingPropertyDescriptor : PropertyDescriptor
         {
             private readonly PropertyDescriptor inner;
 
@@ -48,15 +61,39 @@ namespace Intact.Evolution.Framework.ComponentModel
             public override void ResetValue(object component) => inner.ResetValue(component);
             public override bool ShouldSerializeValue(object component) => inner.ShouldSerializeValue(component);
 
+            /// <summary>
+            /// The value is converted for the object being set (text naming an object is resolved
+            /// in its context).
+            /// </summary>
             public override void SetValue(object component, object value)
             {
-                inner.SetValue(component, ValueConverter.ConvertTo(value, PropertyType));
+                inner.SetValue(component, ValueConverter.ConvertToType(new context(component, this), PropertyType, value));
+            }
+        }
+
+        private class listPropertyDescriptor : convertingPropertyDescriptor, IListPropertyInfoProvider
+        {
+            public listPropertyDescriptor(PropertyDescriptor inner) : base(inner)
+            {
             }
 
-            /// <summary>
-            /// For a list property, its item type; otherwise null.
-            /// </summary>
             public Type GetItemType() => ItemTypeOf(PropertyType);
+        }
+
+        private class context : ITypeDescriptorContext
+        {
+            public context(object instance, PropertyDescriptor property)
+            {
+                Instance = instance;
+                PropertyDescriptor = property;
+            }
+
+            public IContainer Container => null;
+            public object Instance { get; }
+            public PropertyDescriptor PropertyDescriptor { get; }
+            public object GetService(Type serviceType) => null;
+            public void OnComponentChanged() { }
+            public bool OnComponentChanging() => true;
         }
     }
 }

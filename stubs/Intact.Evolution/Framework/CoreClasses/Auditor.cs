@@ -12,10 +12,5 @@ namespace Intact.Evolution.Framework.CoreClasses
         {
             excludedTypes.Add(type);
         }
-
-        public static bool IsExcluded(Type type)
-        {
-            return excludedTypes.Contains(type);
-        }
     }
 }

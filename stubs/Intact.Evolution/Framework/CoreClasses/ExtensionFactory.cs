@@ -1,7 +1,6 @@
 // Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses): the extensions the application offers for each business class.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Intact.Evolution.Framework.CoreClasses
 {
@@ -15,14 +14,6 @@ namespace Intact.Evolution.Framework.CoreClasses
             {
                 extensions.Add(Tuple.Create(typeof(baseT), typeof(extensionT)));
             }
-        }
-
-        /// <summary>
-        /// The extension types registered for the class or one of its base classes.
-        /// </summary>
-        public static IList<Type> GetExtensionTypes(Type type)
-        {
-            return extensions.Where(x => x.Item1.IsAssignableFrom(type)).Select(x => x.Item2).ToList();
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Intact.Evolution.Framework.CoreClasses
         {
             if (value == null || type == null || type.IsInstanceOfType(value))
             {
-                return value;
+                return type == null ? value : ConvertTo(value, type);
             }
             var targetConverter = TypeDescriptor.GetConverter(type);
             if (targetConverter.CanConvertFrom(context, value.GetType()))

@@ -16,10 +16,6 @@ namespace Intact.Evolution.Framework.MVP
     /// </summary>
     public class Selection<typeT> : List<typeT>
     {
-        public Selection()
-        {
-        }
-
         public Selection(IEnumerable<typeT> items) : base(items)
         {
         }

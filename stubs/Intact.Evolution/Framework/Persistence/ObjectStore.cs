@@ -62,7 +62,7 @@ namespace Intact.Evolution.Framework.Persistence
         }
 
         /// <summary>
-        /// Runs the transaction's tasks in order. A stored object is validated (a critical result
+        /// Runs the transaction's tasks in order. A stored object is validated with its composite items (a critical result
         /// stops everything), written, then its side effects run; a deleted one runs its side effects
         /// and is removed. Tasks that side effects add run in turn, then the final side effects of
         /// every object handled. A failure takes back what the transaction wrote or removed.
@@ -92,10 +92,7 @@ namespace Intact.Evolution.Framework.Persistence
                                 {
                                     break;
                                 }
-                                if (!subject.IsValidationSuspended)
-                                {
-                                    Validation.Validate(subject);
-                                }
+                                Validate(subject);
                                 var action = subject.IsPersistent() ? SideEffectAction.Update : SideEffectAction.Creation;
                                 Write(subject, written);
                                 handled.Add(subject);
@@ -150,6 +147,21 @@ namespace Intact.Evolution.Framework.Persistence
                     }
                 }
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// Validates the object and the items of its composite lists (unless suspended).
+        /// </summary>
+        private static void Validate(BaseObject subject)
+        {
+            if (!subject.IsValidationSuspended)
+            {
+                Validation.Validate(subject);
+            }
+            foreach (var item in subject.OwnedItems.ToList())
+            {
+                Validate(item);
             }
         }
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using HubspotIntegration.APICustomServices;
 using HubspotIntegration.BusinessClasses;
 using HubspotIntegration.IntegrationServices;
@@ -33,7 +34,7 @@ namespace Enterprise.Tests.Plugin.Entry
     /// </summary>
     public class CrmCardServiceTests : IDisposable
     {
-        private const string Card = "portalId=123&associatedObjectID=501&associatedObjectType=CONTACT&crmCardID=77";
+        private const string Card = "associatedObjectID=501&associatedObjectType=CONTACT&crmCardID=77";
         private readonly RESTAPIHostingService host = new RESTAPIHostingService();
         private readonly HttpClient client = new HttpClient();
 
@@ -59,18 +60,18 @@ namespace Enterprise.Tests.Plugin.Entry
             client.Dispose();
         }
 
-        private HttpResponseMessage Get(string query, string key = "relay-key")
+        private Task<HttpResponseMessage> Get(string query, string key = "relay-key", string portal = "123")
         {
-            var request = new HttpRequestMessage(HttpMethod.Get, host.BaseUrl + "HubSpot?" + query);
+            var request = new HttpRequestMessage(HttpMethod.Get, host.BaseUrl + "HubSpot?portalId=" + portal + "&" + query);
             if (key != null)
             {
                 request.Headers.Add("X-Auth-Key", key);
             }
-            return client.SendAsync(request).Result;
+            return client.SendAsync(request);
         }
 
         [Fact]
-        public void CardRequest_FromTheRelay_ListsTheContactsRecordsThatMeetTheCondition_FiveAtMostInTheConfiguredOrder()
+        public async Task CardRequest_FromTheRelay_ListsTheContactsRecordsThatMeetTheCondition_FiveAtMostInTheConfiguredOrder()
         {
             for (int i = 1; i <= 7; i++)
             {
@@ -78,21 +79,21 @@ namespace Enterprise.Tests.Plugin.Entry
             }
             ObjectSpace.StoreObject(new CardOrder { ContactHubspotID = "502", Reference = "SO-9", Open = true });
 
-            var response = Get(Card);
+            var response = await Get(Card);
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            var results = (JArray)JObject.Parse(response.Content.ReadAsStringAsync().Result)["results"];
+            var results = (JArray)JObject.Parse(await response.Content.ReadAsStringAsync())["results"];
             Assert.Equal(new[] { "SO-6", "SO-5", "SO-4", "SO-3", "SO-2" }, results.Select(x => (string)x["title"]));
             Assert.Equal(new[] { "Order", "STRING", "SO-6" }, new[] { "label", "dataType", "value" }.Select(x => (string)results[0]["properties"][0][x]));
         }
 
         [Theory]
-        [InlineData("relay-key", "portalId=999&")]
-        [InlineData("other-key", "")]
-        [InlineData(null, "")]
-        public void CardRequest_WithoutThePortalsRelayKey_IsRefused(string key, string otherPortal)
+        [InlineData("relay-key", "999")]
+        [InlineData("other-key", "123")]
+        [InlineData(null, "123")]
+        public async Task CardRequest_WithoutThePortalsRelayKey_IsRefused(string key, string portal)
         {
-            Assert.Equal(HttpStatusCode.Unauthorized, Get(otherPortal + Card, key).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, (await Get(Card, key, portal)).StatusCode);
         }
 
         [Theory]
@@ -103,9 +104,9 @@ namespace Enterprise.Tests.Plugin.Entry
         [InlineData("associatedObjectID=501&associatedObjectType=CONTACT&crmCardID=78", "Unable to find a matching CRM Card Configuration")]
         [InlineData("associatedObjectID=501&associatedObjectType=DEAL&crmCardID=77", "Unable to find a matching CRM Card Configuration")]
         [InlineData("associatedObjectID=502&associatedObjectType=CONTACT&crmCardID=77", "Unable to find a matching CONTACT with ID 502")]
-        public void CardRequest_WithAMissingOrUnknownParameter_IsABadRequestSayingWhich(string query, string reason)
+        public async Task CardRequest_WithAMissingOrUnknownParameter_IsABadRequestSayingWhich(string query, string reason)
         {
-            var response = Get("portalId=123&" + query);
+            var response = await Get(query);
 
             Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
             Assert.Equal(reason, response.ReasonPhrase);
@@ -115,7 +116,7 @@ namespace Enterprise.Tests.Plugin.Entry
         public void OtherVerbs_AreNotImplemented_EachNamingItself()
         {
             var service = new HubspotAPICustomService();
-            var args = new APICustomServiceExecutionArgs(new Request("POST", "/HubSpot", "", null));
+            var args = new APICustomServiceExecutionArgs(new Request("", null));
 
             var responses = new[] { service.Post(args), service.Put(args), service.Delete(args) }.Cast<Response>().ToList();
 

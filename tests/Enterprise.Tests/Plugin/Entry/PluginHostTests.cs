@@ -13,7 +13,7 @@ namespace Enterprise.Tests.Plugin.Entry
         [Fact]
         public void Start_Unlicensed_RegistersNothingAndSaysWhy()
         {
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PluginHost.exe") + "\"")
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Path.GetDirectoryName(typeof(PluginHostTests).Assembly.Location), "PluginHost.exe") + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

@@ -28,8 +28,9 @@ namespace Enterprise.Tests.Plugin.Integration
             pipelines = new { deal = new[] { new { id = "sales", label = "Sales", stages = new[] { new { id = "won", label = "Won" } } } } },
             records = new
             {
-                // 51 live companies (two search pages of 50) and one HubSpot has archived, id 1052.
-                company = Enumerable.Range(1, 51).Select(i => (object)new { properties = new { name = "Co" + i, industry = "RETAIL" } })
+                // 51 live companies (two search pages of 50; the first two merged from 901 and 902)
+                // and one HubSpot has archived, id 1052.
+                company = Enumerable.Range(1, 51).Select(i => (object)new { properties = new { name = "Co" + i, industry = "RETAIL", hs_merged_object_ids = i <= 2 ? "90" + i : null } })
                     .Concat(new[] { new { properties = new { name = "Gone" }, archived = true } }),
             },
         })
@@ -64,6 +65,19 @@ namespace Enterprise.Tests.Plugin.Integration
 
             Assert.Single(result.Data);
             Assert.Equal("Renamed", (string)ObjectSpace.RetrieveObjectByKeyProperty<HubspotCompany>("1007").Name);
+        }
+
+        [Fact]
+        public void EachMergedRecord_RemovesItsLocalDuplicate()
+        {
+            ObjectSpace.StoreObject(new HubspotCompany { HubspotID = "901", CreatedOrUpdatedFromHubspot = true });
+            ObjectSpace.StoreObject(new HubspotCompany { HubspotID = "902", CreatedOrUpdatedFromHubspot = true });
+            Inbound(new HubspotInboundCompanyProcessHandler.factory(), "name|Name=Name");
+
+            ReceiveTask.Run();
+
+            Assert.Null(ObjectSpace.RetrieveObjectByKeyProperty<HubspotCompany>("901"));
+            Assert.Null(ObjectSpace.RetrieveObjectByKeyProperty<HubspotCompany>("902"));
         }
 
         [Fact]

@@ -12,9 +12,9 @@ using Intact.Evolution.Framework.MVP.DevEx;
 namespace Enterprise.Tests.Plugin.UI
 {
     /// <summary>
-    /// Starts the plug-in behind its gate with no mapping of an earlier test still active, a
-    /// HubSpot stand-in server (portal 123) configured and two CRM cards in the session's card
-    /// cache (so no relay is asked), and closes the windows a test opened.
+    /// Starts the plug-in behind its gate with a HubSpot stand-in server (portal 123) configured
+    /// and two CRM cards in the session's card cache (so no relay is asked), and closes the
+    /// windows a test opened.
     /// </summary>
     public abstract class UiTest : IDisposable
     {
@@ -24,8 +24,6 @@ namespace Enterprise.Tests.Plugin.UI
         {
             PluginSetup.Start();
             UserAnswers.Clear();
-            HubspotInboundMapping.GetMappings(false).ToList().ForEach(x => x.Active = false);
-            HubspotOutboundMapping.GetMappings().ToList().ForEach(x => x.Active = false);
             server.Start();
             Store(new IntegrationServicesInboundHubspotConfiguration { PortalID = "123", AppType = HubspotAppType.Private, APIKey = "token", BaseUrl = server.BaseUrl });
             SessionHelper.SetAction(null, HubspotHelper.CacheCRMCards, new List<HubspotCRMCard> { "77|Open orders", "78|Invoices" });

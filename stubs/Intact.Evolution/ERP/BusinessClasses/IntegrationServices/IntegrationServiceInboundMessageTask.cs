@@ -10,22 +10,10 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
     [Serializable]
     public class IntegrationServiceInboundMessageTask : BaseObject<IntegrationServiceInboundMessageTask>
     {
-        public ShortDescription Name
-        {
-            get { return GetValue<ShortDescription>("Name"); }
-            set { SetValue("Name", value); }
-        }
-
         public IIntegrationServiceAdapterConfig Configuration
         {
             get { return GetValue<IIntegrationServiceAdapterConfig>("Configuration"); }
             set { SetValue("Configuration", value); }
-        }
-
-        public DateTime LastRun
-        {
-            get { return GetValue<DateTime>("LastRun"); }
-            set { SetValue("LastRun", value); }
         }
 
         /// <summary>
@@ -43,7 +31,7 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
                 return result;
             }
 
-            var operation = StatusInformationManager.BeginOperation(Name?.Value ?? "Receive task");
+            var operation = StatusInformationManager.BeginOperation("Receive task");
             foreach (var message in adapter.GetData(Configuration, operation))
             {
                 result.Data.Add(message);
@@ -59,12 +47,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
             }
             adapter.GetUnderlyingChannel().CloseChannel(Configuration, result, operation);
             operation.End();
-
-            LastRun = DateTime.Now;
-            if (IsPersistent())
-            {
-                ObjectSpace.StoreObject(this);
-            }
             return result;
         }
     }

@@ -11,12 +11,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
     [Serializable]
     public class IntegrationServiceOutboundMessageTask : BaseObject<IntegrationServiceOutboundMessageTask>
     {
-        public ShortDescription Name
-        {
-            get { return GetValue<ShortDescription>("Name"); }
-            set { SetValue("Name", value); }
-        }
-
         /// <summary>
         /// Makes the adapter that sends this task's messages.
         /// </summary>
@@ -49,7 +43,7 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
         public IList<IntegrationServiceSendOperationResult> ProcessQueue()
         {
             var results = new List<IntegrationServiceSendOperationResult>();
-            var operation = StatusInformationManager.BeginOperation(Name?.Value ?? "Outbound task");
+            var operation = StatusInformationManager.BeginOperation("Outbound task");
             var pending = ObjectSpace.RetrieveCollection<IntegrationServiceOutboundQueue>()
                 .Where(x => x.SourceMessageTask == this && x.Status == IntegrationServiceOutboundQueue.queueStatus.Pending).ToList();
             foreach (var queue in pending)

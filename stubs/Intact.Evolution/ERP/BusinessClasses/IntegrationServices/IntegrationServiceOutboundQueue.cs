@@ -19,15 +19,8 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
         {
             public const string SourceMessageTask = "SourceMessageTask";
             public const string Content = "Content";
-            public const string Date = "Date";
             public const string Status = "Status";
             public const string Message = "Message";
-        }
-
-        protected override void SetDefaultValues()
-        {
-            base.SetDefaultValues();
-            Date = DateTime.Now;
         }
 
         public IntegrationServiceOutboundMessageTask SourceMessageTask
@@ -40,12 +33,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
         {
             get { return GetValue<string>(propertyNames.Content); }
             set { SetValue(propertyNames.Content, value); }
-        }
-
-        public DateTime Date
-        {
-            get { return GetValue<DateTime>(propertyNames.Date); }
-            set { SetValue(propertyNames.Date, value); }
         }
 
         public queueStatus Status

@@ -18,6 +18,17 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
                 factories.Add(factory);
             }
         }
+
+        /// <summary>
+        /// The registered factories, in the order registered.
+        /// </summary>
+        public static IList<IIntegrationServiceAdapterFactory> GetFactories()
+        {
+            lock (factories)
+            {
+                return new List<IIntegrationServiceAdapterFactory>(factories);
+            }
+        }
     }
 
     public static class IntegrationServiceOutboundRegisterFactory
@@ -33,6 +44,17 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
             {
                 factories.RemoveAll(x => x.GetType() == factory.GetType());
                 factories.Add(factory);
+            }
+        }
+
+        /// <summary>
+        /// The registered factories, in the order registered.
+        /// </summary>
+        public static IList<IIntegrationServiceOutboundAdapterFactory> GetFactories()
+        {
+            lock (factories)
+            {
+                return new List<IIntegrationServiceOutboundAdapterFactory>(factories);
             }
         }
     }

@@ -18,11 +18,6 @@ namespace Intact.Evolution.ERP.WebServices.RESTAPI
             factories.Add(factory);
         }
 
-        public static IList<APICustomServiceFactory> GetFactories()
-        {
-            return factories.ToList();
-        }
-
         /// <summary>
         /// The factory whose service is reached under the name (any case), or null.
         /// </summary>

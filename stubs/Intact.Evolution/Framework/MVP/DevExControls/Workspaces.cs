@@ -196,7 +196,7 @@ namespace Intact.Evolution.Framework.MVP.DevEx
     /// The host's list view: a grid showing every property of the rows; composite items are
     /// edited in place.
     /// </summary>
-    public class DefaultListView : BaseUserControl, IVisitable
+    internal class DefaultListView : BaseUserControl, IVisitable
     {
         private readonly IContainer components = new Container();
 

@@ -118,7 +118,7 @@ namespace Intact.Evolution.Framework.MVP.WinForms
         /// <summary>
         /// The values the business object offers for the property (its valid list), or null.
         /// </summary>
-        protected internal IList GetValidList()
+        internal IList GetValidList()
         {
             var descriptor = PropertyDescriptor;
             if (!(DataSource is BaseObject subject) || descriptor == null)

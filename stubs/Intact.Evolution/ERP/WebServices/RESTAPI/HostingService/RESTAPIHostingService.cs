@@ -18,17 +18,16 @@ namespace Intact.Evolution.ERP.WebServices.RESTAPI.HostingService
     public class RESTAPIHostingService : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
-        private Thread thread;
 
-        public RESTAPIHostingService(int port = 0)
+        /// <summary>
+        /// On a free loopback port.
+        /// </summary>
+        public RESTAPIHostingService()
         {
-            if (port == 0)
-            {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-            }
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
             BaseUrl = $"http://127.0.0.1:{port}/";
             listener.Prefixes.Add(BaseUrl);
         }
@@ -38,8 +37,7 @@ namespace Intact.Evolution.ERP.WebServices.RESTAPI.HostingService
         public void Start()
         {
             listener.Start();
-            thread = new Thread(Listen) { IsBackground = true };
-            thread.Start();
+            new Thread(Listen) { IsBackground = true }.Start();
         }
 
         public void Dispose()
@@ -90,7 +88,7 @@ namespace Intact.Evolution.ERP.WebServices.RESTAPI.HostingService
             }
 
             var headers = context.Request.Headers.AllKeys.ToDictionary(x => x, x => (IEnumerable<string>)context.Request.Headers.GetValues(x), StringComparer.OrdinalIgnoreCase);
-            var request = new Request(context.Request.HttpMethod, context.Request.Url.AbsolutePath, context.Request.Url.Query, headers);
+            var request = new Request(context.Request.Url.Query, headers);
 
             // Without a custom provider the host's own sign-in applies, which is not part of this stand-in.
             if (AuthorisationManager.CustomProvider != null && !AuthorisationManager.CustomProvider.Authorise(request))

@@ -1,7 +1,0 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.Core.Interfaces): the namespace only, which a plug-in file imports and does not use.
-namespace Intact.Evolution.Framework.Core.Interfaces
-{
-    internal static class Namespace
-    {
-    }
-}
