@@ -25,6 +25,7 @@ using System.Windows.Forms;
 using HubspotIntegration.Properties;
 using Newtonsoft.Json;
 using RestSharp;
+using HubspotIntegration.PublicClasses;
 using Intact.Evolution.Framework.CommandLineSupport.Application.Descriptor.UI;
 using ICondition = Intact.Evolution.Framework.Core.ConditionClasses.ICondition;
 

@@ -17,6 +17,7 @@ namespace HubspotIntegration.BusinessClasses
     using Intact.Evolution.Framework.MVP;
     using Intact.Evolution.Framework.MVP.DevEx;
     using Intact.Evolution.Framework.Persistence.Database;
+    using HubspotIntegration.AppSpecific;
     using HubspotIntegration.BusinessModels;
     using HubspotIntegration.ProcessHandlers;
     using HubspotIntegration.UI;

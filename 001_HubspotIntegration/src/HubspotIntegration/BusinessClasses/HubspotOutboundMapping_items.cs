@@ -7,6 +7,7 @@ namespace HubspotIntegration.BusinessClasses
     using Intact.Evolution.Framework.Core;
     using Intact.Evolution.Framework.CoreClasses;
     using Intact.Evolution.Framework.CoreClasses.Interfaces;
+    using Interfaces;
     using Intact.Evolution.Framework.ComponentModel;
     using Intact.Evolution.Framework.CoreClasses.Reflection;
     using Intact.Evolution.Framework.CoreClasses.ValidationClasses;

@@ -1,0 +1,9 @@
+namespace HubspotIntegration.PublicClasses
+{
+    /// <summary>
+    /// The namespace is imported by the plug-in's business classes, which use nothing from it yet.
+    /// </summary>
+    internal static class Namespace
+    {
+    }
+}
