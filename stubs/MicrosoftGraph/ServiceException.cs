@@ -16,11 +16,8 @@ namespace Microsoft.Graph
     {
         public ServiceException(Error error, HttpStatusCode statusCode) : base(error?.ToString())
         {
-            Error = error;
             StatusCode = statusCode;
         }
-
-        public Error Error { get; }
 
         public HttpStatusCode StatusCode { get; }
     }

@@ -5,7 +5,6 @@ namespace Microsoft.Graph
 {
     public class User
     {
-        public string Id { get; set; }
         public string DisplayName { get; set; }
         public string Mail { get; set; }
         public IEnumerable<string> ProxyAddresses { get; set; }

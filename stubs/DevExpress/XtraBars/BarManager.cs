@@ -90,10 +90,7 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item)
         {
-            Item = item;
         }
-
-        public BarItem Item { get; }
     }
 
     public class BarDockControl : Control

@@ -25,12 +25,12 @@ namespace DevExpress.XtraEditors
         protected override Control CreateEditor()
         {
             combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-            combo.SelectionChangeCommitted += (sender, e) => SetEditValueFromEditor(Properties.GetRowValue(ReferenceEquals(combo.SelectedItem, nullRow) ? null : combo.SelectedItem));
+            combo.SelectionChangeCommitted += (sender, e) => SetEditValueFromEditor(ReferenceEquals(combo.SelectedItem, nullRow) ? null : combo.SelectedItem);
             return combo;
         }
 
         /// <summary>
-        /// Lists the rows by their display member and selects the row whose value is EditValue.
+        /// Lists the rows by their display member and selects the row that is EditValue.
         /// </summary>
         protected override void ShowEditValue()
         {
@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
             for (var i = 0; i < rows.Count; i++)
             {
                 combo.Items.Add(rows[i] ?? nullRow);
-                if (selected < 0 && Equals(Properties.GetRowValue(rows[i]), EditValue))
+                if (selected < 0 && Equals(rows[i], EditValue))
                 {
                     selected = i;
                 }

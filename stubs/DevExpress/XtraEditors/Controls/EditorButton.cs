@@ -15,10 +15,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; set; }
     }
 
     public class LookUpColumnInfo

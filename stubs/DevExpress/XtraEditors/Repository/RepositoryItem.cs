@@ -76,7 +76,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         private object dataSource;
         private string displayMember;
-        private string valueMember;
 
         public RepositoryItemLookUpEdit()
         {
@@ -93,12 +92,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return displayMember; }
             set { displayMember = value; OnChanged(); }
-        }
-
-        public string ValueMember
-        {
-            get { return valueMember; }
-            set { valueMember = value; OnChanged(); }
         }
 
         public RangeCollection<LookUpColumnInfo> Columns { get; } = new RangeCollection<LookUpColumnInfo>();
@@ -133,18 +126,6 @@ namespace DevExpress.XtraEditors.Repository
                 return displayMember;
             }
             return Columns.Count > 0 ? Columns[0].FieldName : string.Empty;
-        }
-
-        /// <summary>
-        /// The value a row stands for: its ValueMember property, or the row itself.
-        /// </summary>
-        internal object GetRowValue(object row)
-        {
-            if (row == null || string.IsNullOrEmpty(valueMember))
-            {
-                return row;
-            }
-            return TypeDescriptor.GetProperties(row)[valueMember]?.GetValue(row);
         }
     }
 

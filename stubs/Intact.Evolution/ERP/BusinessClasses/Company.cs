@@ -2,12 +2,10 @@
 using System;
 using Intact.Evolution.Framework.ComponentModel;
 using Intact.Evolution.Framework.CoreClasses;
-using Intact.Evolution.Framework.CoreClasses.Reflection;
 
 namespace Intact.Evolution.ERP.BusinessClasses
 {
     [Serializable]
-    [DescriptiveProperty("Name")]
     [System.ComponentModel.TypeDescriptionProvider(typeof(TypeDescriptionProvider<Company>))]
     public class Company : BaseObject<Company>
     {
@@ -15,12 +13,6 @@ namespace Intact.Evolution.ERP.BusinessClasses
         /// The company the application works in (set at start-up, or by a test).
         /// </summary>
         public static Company ActiveCompany { get; set; }
-
-        public LongDescription Name
-        {
-            get { return GetValue<LongDescription>("Name"); }
-            set { SetValue("Name", value); }
-        }
 
         public Currency BaseCurrency
         {

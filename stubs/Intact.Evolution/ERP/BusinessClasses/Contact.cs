@@ -30,12 +30,6 @@ namespace Intact.Evolution.ERP.BusinessClasses
             set { SetValue("FirstName", value); }
         }
 
-        public ContactName LastName
-        {
-            get { return GetValue<ContactName>("LastName"); }
-            set { SetValue("LastName", value); }
-        }
-
         public ContactName FullName
         {
             get { return GetValue<ContactName>("FullName"); }

@@ -10,7 +10,5 @@ namespace Intact.Evolution.ERP.BusinessClasses
         public MobilePhoneNumber(string value) : base(value)
         {
         }
-
-        public static implicit operator MobilePhoneNumber(string value) => value == null ? null : new MobilePhoneNumber(value);
     }
 }

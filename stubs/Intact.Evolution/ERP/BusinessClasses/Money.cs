@@ -10,7 +10,5 @@ namespace Intact.Evolution.ERP.BusinessClasses
         public Money(decimal value) : base(value)
         {
         }
-
-        public static implicit operator Money(decimal value) => new Money(value);
     }
 }

@@ -10,7 +10,5 @@ namespace Intact.Evolution.ERP.BusinessClasses
         public PhoneNumber(string value) : base(value)
         {
         }
-
-        public static implicit operator PhoneNumber(string value) => value == null ? null : new PhoneNumber(value);
     }
 }

@@ -8,7 +8,6 @@ namespace Intact.Evolution.ERP.BusinessClasses
 {
     [Serializable]
     [KeyProperty("Code")]
-    [DescriptiveProperty("Name")]
     [System.ComponentModel.TypeDescriptionProvider(typeof(TypeDescriptionProvider<SalesRep>))]
     public class SalesRep : BaseObject<SalesRep>
     {
@@ -16,12 +15,6 @@ namespace Intact.Evolution.ERP.BusinessClasses
         {
             get { return GetValue<DocumentNumber>("Code"); }
             set { SetValue("Code", value); }
-        }
-
-        public LongDescription Name
-        {
-            get { return GetValue<LongDescription>("Name"); }
-            set { SetValue("Name", value); }
         }
     }
 }

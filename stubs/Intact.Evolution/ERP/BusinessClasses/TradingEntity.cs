@@ -1,4 +1,4 @@
-// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses): what customers, prospects, leads and suppliers share: a code, a name, contact details, a sales rep and a list of contacts.
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses): what customers, prospects, leads and suppliers share: a code, a name and a list of contacts.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,30 +23,6 @@ namespace Intact.Evolution.ERP.BusinessClasses
         {
             get { return GetValue<LongDescription>("Name"); }
             set { SetValue("Name", value); }
-        }
-
-        public EmailAddress EmailAddress
-        {
-            get { return GetValue<EmailAddress>("EmailAddress"); }
-            set { SetValue("EmailAddress", value); }
-        }
-
-        public PhoneNumber PhoneNumber
-        {
-            get { return GetValue<PhoneNumber>("PhoneNumber"); }
-            set { SetValue("PhoneNumber", value); }
-        }
-
-        public WebSiteAddress WebSiteAddress
-        {
-            get { return GetValue<WebSiteAddress>("WebSiteAddress"); }
-            set { SetValue("WebSiteAddress", value); }
-        }
-
-        public SalesRep SalesRep
-        {
-            get { return GetValue<SalesRep>("SalesRep"); }
-            set { SetValue("SalesRep", value); }
         }
 
         public ICompositeList<Contact> Contacts

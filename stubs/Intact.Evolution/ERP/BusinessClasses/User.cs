@@ -8,7 +8,6 @@ namespace Intact.Evolution.ERP.BusinessClasses
 {
     [Serializable]
     [KeyProperty("Code")]
-    [DescriptiveProperty("Name")]
     [System.ComponentModel.TypeDescriptionProvider(typeof(TypeDescriptionProvider<User>))]
     public class User : BaseObject<User>
     {
@@ -16,18 +15,6 @@ namespace Intact.Evolution.ERP.BusinessClasses
         {
             get { return GetValue<DocumentNumber>("Code"); }
             set { SetValue("Code", value); }
-        }
-
-        public LongDescription Name
-        {
-            get { return GetValue<LongDescription>("Name"); }
-            set { SetValue("Name", value); }
-        }
-
-        public EmailAddress EmailAddress
-        {
-            get { return GetValue<EmailAddress>("EmailAddress"); }
-            set { SetValue("EmailAddress", value); }
         }
 
         /// <summary>

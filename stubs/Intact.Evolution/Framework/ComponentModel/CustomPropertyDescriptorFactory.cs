@@ -36,7 +36,7 @@ namespace Intact.Evolution.Framework.ComponentModel
                 {
                     list = new List<PropertyDescriptor>();
                     descriptors[type] = list;
-                    TypeDescriptor.AddProvider(new provider(TypeDescriptor.GetProvider(type), type), type);
+                    TypeDescriptor.AddProvider(new provider(TypeDescriptor.GetProvider(type)), type);
                 }
                 list.RemoveAll(x => x.Name == descriptor.Name);
                 list.Add(descriptor);
@@ -54,11 +54,8 @@ namespace Intact.Evolution.Framework.ComponentModel
 
         private class provider : TypeDescriptionProvider
         {
-            private readonly Type type;
-
-            public provider(TypeDescriptionProvider parent, Type type) : base(parent)
+            public provider(TypeDescriptionProvider parent) : base(parent)
             {
-                this.type = type;
             }
 
             public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)

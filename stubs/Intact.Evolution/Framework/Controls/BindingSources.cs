@@ -56,10 +56,6 @@ namespace Intact.Evolution.Framework.Controls
     {
         private Control listControl;
 
-        public ListBindingSource()
-        {
-        }
-
         public ListBindingSource(IContainer container) : base(container)
         {
         }

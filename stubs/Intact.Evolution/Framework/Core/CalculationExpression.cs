@@ -15,8 +15,6 @@ namespace Intact.Evolution.Framework.Core
         public CalculationExpression(string value) : base(value)
         {
         }
-
-        public static implicit operator CalculationExpression(string value) => value == null ? null : new CalculationExpression(value);
     }
 
     public static class ExpressionEvaluator

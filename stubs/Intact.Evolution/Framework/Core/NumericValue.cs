@@ -13,8 +13,6 @@ namespace Intact.Evolution.Framework.Core
 
         public decimal Value { get; }
 
-        public static implicit operator decimal(NumericValue value) => value?.Value ?? 0m;
-
         public override string ToString() => Value.ToString();
 
         public override bool Equals(object obj) => obj is NumericValue other && other.GetType() == GetType() && Value == other.Value;

@@ -15,28 +15,15 @@ namespace Intact.Evolution.Framework.Core
 
     public class ObjectGraphOptions
     {
-        public enum graphKind
-        {
-            Standard,
-            PersistentOrQueryable
-        }
-
-        public ObjectGraphOptions(graphKind kind)
-        {
-            Kind = kind;
-        }
-
-        public graphKind Kind { get; }
-
         /// <summary>
         /// Every property of the type.
         /// </summary>
-        public static ObjectGraphOptions Standard => new ObjectGraphOptions(graphKind.Standard);
+        public static ObjectGraphOptions Standard => new ObjectGraphOptions();
 
         /// <summary>
         /// Only the properties that are stored or can be queried.
         /// </summary>
-        public static ObjectGraphOptions PersistentOrQueryable => new ObjectGraphOptions(graphKind.PersistentOrQueryable);
+        public static ObjectGraphOptions PersistentOrQueryable => new ObjectGraphOptions();
 
         public List<IObjectGraphAdditionalProperty> AdditionalPropertyNames { get; set; } = new List<IObjectGraphAdditionalProperty>();
     }

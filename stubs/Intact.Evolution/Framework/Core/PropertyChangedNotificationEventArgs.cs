@@ -5,17 +5,13 @@ namespace Intact.Evolution.Framework.Core
 {
     public class PropertyChangedNotificationEventArgs : PropertyChangedEventArgs
     {
-        public PropertyChangedNotificationEventArgs(string propertyName, object oldValue, object newValue) : base(propertyName)
+        public PropertyChangedNotificationEventArgs(string propertyName) : base(propertyName)
         {
-            OldValue = oldValue;
-            NewValue = newValue;
         }
 
         /// <summary>
         /// The path of the changed property from the object told of it (its own name for a direct change).
         /// </summary>
         public string FullPropertyPath => PropertyName;
-        public object OldValue { get; }
-        public object NewValue { get; }
     }
 }

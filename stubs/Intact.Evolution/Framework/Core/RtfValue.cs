@@ -9,7 +9,5 @@ namespace Intact.Evolution.Framework.Core
         public RtfValue(string value) : base(value)
         {
         }
-
-        public static implicit operator RtfValue(string value) => value == null ? null : new RtfValue(value);
     }
 }

@@ -119,20 +119,7 @@ namespace Intact.Evolution.Framework.Core
             {
                 return text;
             }
-            return Regex.Replace(text, @"\[([^\[\]]+)\]", match =>
-            {
-                object value = subject;
-                foreach (var name in match.Groups[1].Value.Split('.'))
-                {
-                    var descriptor = value == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(value)[name.Trim()];
-                    value = descriptor?.GetValue(value);
-                    if (value is Intact.Evolution.Framework.CoreClasses.ObjectReference reference)
-                    {
-                        value = reference.Subject;
-                    }
-                }
-                return value?.ToString() ?? string.Empty;
-            });
+            return Regex.Replace(text, @"\[([^\[\]]+)\]", match => TypeFunctions.ReadPropertyPath(subject, match.Groups[1].Value)?.ToString() ?? string.Empty);
         }
     }
 }

@@ -72,6 +72,26 @@ namespace Intact.Evolution.Framework.Core
         public static Type GetPropertyTypeFromTypeDescriptor(this Type type, string path) => GetPropertyDescriptorFromPropertyPath(type, path)?.PropertyType;
 
         /// <summary>
+        /// Reads a dotted path of the object, through references; a missing object or property gives null.
+        /// </summary>
+        internal static object ReadPropertyPath(object value, string path)
+        {
+            foreach (var name in path.Split('.'))
+            {
+                if (value is Intact.Evolution.Framework.CoreClasses.ObjectReference reference)
+                {
+                    value = reference.Subject;
+                }
+                if (value == null)
+                {
+                    return null;
+                }
+                value = TypeDescriptor.GetProperties(value)[name.Trim()]?.GetValue(value);
+            }
+            return value;
+        }
+
+        /// <summary>
         /// True when an object of the type can be given where any of the types is wanted.
         /// </summary>
         public static bool CanBeAssignedToAnyOf(this Type type, params Type[] types)
@@ -101,23 +121,7 @@ namespace Intact.Evolution.Framework.Core
             public override void SetValue(object component, object value) => throw new NotSupportedException();
             public override bool ShouldSerializeValue(object component) => false;
 
-            public override object GetValue(object component)
-            {
-                object value = component;
-                foreach (var name in path.Split('.'))
-                {
-                    if (value is Intact.Evolution.Framework.CoreClasses.ObjectReference reference)
-                    {
-                        value = reference.Subject;
-                    }
-                    if (value == null)
-                    {
-                        return null;
-                    }
-                    value = TypeDescriptor.GetProperties(value)[name]?.GetValue(value);
-                }
-                return value;
-            }
+            public override object GetValue(object component) => ReadPropertyPath(component, path);
         }
     }
 }

@@ -88,7 +88,7 @@ namespace Intact.Evolution.Framework.CoreClasses
 
             values[propertyName] = newValue;
             modified = true;
-            var changeArgs = new PropertyChangedNotificationEventArgs(propertyName, oldValue, newValue);
+            var changeArgs = new PropertyChangedNotificationEventArgs(propertyName);
             OnPropertyChanged(changeArgs);
             propertyChanged?.Invoke(this, changeArgs);
         }

@@ -12,6 +12,7 @@ namespace Intact.Evolution.Framework.CoreClasses
     public abstract class BaseObjectMonitor<typeT> : IBaseObjectCalculator where typeT : BaseObject
     {
         private readonly IBaseObjectCalculator successor;
+        private bool handling;
 
         protected BaseObjectMonitor(typeT subject)
         {
@@ -39,9 +40,24 @@ namespace Intact.Evolution.Framework.CoreClasses
             Recalculate();
         }
 
+        /// <summary>
+        /// Changes the monitor makes while it handles one are not told back to it, so two
+        /// properties kept in step both ways do not feed each other; its successor is told of them.
+        /// </summary>
         void IBaseObjectCalculator.NotifyPropertyChanged(PropertyChangedNotificationEventArgs changeArgs)
         {
-            HandlePropertyChanged(changeArgs);
+            if (!handling)
+            {
+                handling = true;
+                try
+                {
+                    HandlePropertyChanged(changeArgs);
+                }
+                finally
+                {
+                    handling = false;
+                }
+            }
             successor?.NotifyPropertyChanged(changeArgs);
         }
     }

@@ -1,6 +1,5 @@
 // Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses): a list whose items belong to the object that holds it (composite items).
 using System;
-using Intact.Evolution.Framework.Core;
 
 namespace Intact.Evolution.Framework.CoreClasses
 {

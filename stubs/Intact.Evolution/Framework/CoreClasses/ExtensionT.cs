@@ -7,11 +7,6 @@ namespace Intact.Evolution.Framework.CoreClasses
     [Serializable]
     public abstract class Extension<extensionT, baseT> : Extension where extensionT : Extension<extensionT, baseT> where baseT : BaseObject
     {
-        /// <summary>
-        /// The object extended.
-        /// </summary>
-        public baseT Subject => GetOwner<baseT>();
-
         public virtual void Validate(ref ErrorList errors)
         {
         }

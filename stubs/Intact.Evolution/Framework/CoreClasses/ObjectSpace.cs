@@ -55,15 +55,8 @@ namespace Intact.Evolution.Framework.CoreClasses
         /// <summary>
         /// The object whose key property (KeyPropertyAttribute) has this value, or null.
         /// </summary>
-        public static typeT RetrieveObjectByKeyProperty<typeT>(string key) where typeT : BaseObject
-        {
-            var info = TypeInfo.GetInfo(typeof(typeT));
-            return info.HasKeyProperty ? RetrieveSingle<typeT>(new EqualValueCondition<string>(info.KeyPropertyName, key)) : null;
-        }
+        public static typeT RetrieveObjectByKeyProperty<typeT>(string key) where typeT : BaseObject => (typeT)RetrieveObjectByKeyProperty(typeof(typeT), key);
 
-        /// <summary>
-        /// The object of the type whose key property has this value, or null.
-        /// </summary>
         public static BaseObject RetrieveObjectByKeyProperty(Type type, string key)
         {
             var info = TypeInfo.GetInfo(type);

@@ -8,9 +8,6 @@ namespace Intact.Evolution.Framework.Logging
     {
         public enum MessageLevel
         {
-            Information,
-            Warning,
-            Error
         }
     }
 

@@ -9,9 +9,7 @@ namespace Intact.Evolution.Framework.MVP
     {
         public static typeT ChooseItemFromList<typeT>(string caption, IList<typeT> items)
         {
-            var chosen = UserAnswers.TakeChoice(items?.ToList());
-            SimpleMessagePresenterFactory.ShowMessage($"{caption ?? "Choose an item"}: {items?.Count ?? 0} item(s) offered, {(chosen == null ? "none" : chosen.ToString())} chosen");
-            return chosen is typeT item ? item : default(typeT);
+            return SimpleMenu.ChooseObject(new ChooserArgs(caption ?? "Choose an item", items?.ToList())) is typeT item ? item : default(typeT);
         }
 
         /// <summary>

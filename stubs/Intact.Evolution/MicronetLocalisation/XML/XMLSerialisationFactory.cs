@@ -131,14 +131,10 @@ namespace MicronetLocalisation.XML
 
         private static string ToText(object value)
         {
-            switch (value)
+            switch (value = ValueConverter.Unwrap(value))
             {
-                case StringValue text:
-                    return text.Value;
-                case MemoValue memo:
-                    return memo.Value;
-                case NumericValue number:
-                    return number.Value.ToString(CultureInfo.InvariantCulture);
+                case null:
+                    return null;
                 case string text:
                     return text;
                 case Type type:

@@ -2,12 +2,10 @@
 using System;
 using Intact.Evolution.Framework.ComponentModel;
 using Intact.Evolution.Framework.CoreClasses;
-using Intact.Evolution.Framework.CoreClasses.Reflection;
 
 namespace Intact.Evolution.ERP.BusinessClasses.CRM
 {
     [Serializable]
-    [DescriptiveProperty("Topic")]
     [System.ComponentModel.TypeDescriptionProvider(typeof(TypeDescriptionProvider<PhoneCallInteraction>))]
     public class PhoneCallInteraction : BaseObject<PhoneCallInteraction>
     {
@@ -15,12 +13,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.CRM
         {
             get { return GetValue<DateTime>("Date"); }
             set { SetValue("Date", value); }
-        }
-
-        public LongDescription Topic
-        {
-            get { return GetValue<LongDescription>("Topic"); }
-            set { SetValue("Topic", value); }
         }
     }
 }

@@ -11,7 +11,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.Enums
         Update,
         Deletion,
         Add,
-        Create,
         Delete,
         Insert,
         SendToDatabase

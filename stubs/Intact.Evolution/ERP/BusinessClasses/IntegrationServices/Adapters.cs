@@ -14,8 +14,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
 
     public interface IIntegrationServiceAdapter
     {
-        ShortDescription Name { get; }
-        MemoValue Description { get; }
         IIntegrationServiceAdapterConfig CreateConfiguration();
         IList<ReceiveChannelDataInfo> GetData(IIntegrationServiceAdapterConfig configuration, IRecordStatusInformationOperation operation);
         IIntegrationServiceReceiveTransportChannel GetUnderlyingChannel();
@@ -23,14 +21,12 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
 
     public interface IIntegrationServiceAdapterFactory
     {
-        IIntegrationServiceAdapter CreateAdapter();
     }
 
     public interface IIntegrationServiceReceiveTransportChannel
     {
         ReceiveTransportChannelOperationResult GetData(IIntegrationServiceAdapterConfig configuration, IRecordStatusInformationOperation operation);
         void CloseChannel(IIntegrationServiceAdapterConfig configuration, ReceiveTransportChannelOperationResult result, IRecordStatusInformationOperation operation);
-        void ValidateConfiguration(IIntegrationServiceAdapterConfig configuration, IStatusInformationOperation operation);
     }
 
     public interface IIntegrationServiceOutboundAdapterConfiguration
@@ -39,10 +35,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
 
     public interface IIntegrationServiceOutboundAdapter
     {
-        ShortDescription Name { get; }
-        MemoValue Description { get; }
-        IIntegrationServiceOutboundAdapterConfiguration CreateConfiguration();
-        IIntegrationServiceSendTransportChannel GetUnderlyingChannel();
         IntegrationServiceSendOperationResult ProcessQueueMessage(IntegrationServiceOutboundQueue queue, IRecordStatusInformationOperation operation);
     }
 
@@ -61,7 +53,5 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
     public interface IIntegrationServiceSendTransportChannel
     {
         IntegrationServiceSendOperationResult SendData(IIntegrationServiceOutboundAdapterConfiguration configuration, IIntegrationServiceSendChannelData data, IRecordStatusInformationOperation operation);
-        void CloseChannel(IIntegrationServiceOutboundAdapterConfiguration configuration, IRecordStatusInformationOperation operation);
-        void ValidateConfiguration(IIntegrationServiceOutboundAdapterConfiguration configuration, IStatusInformationOperation operation);
     }
 }

@@ -9,9 +9,7 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
     {
         public enum intervalUnit
         {
-            minutes,
-            hours,
-            days
+            hours
         }
 
         public ShortDescription Name

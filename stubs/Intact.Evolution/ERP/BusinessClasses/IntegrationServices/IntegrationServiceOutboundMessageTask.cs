@@ -38,7 +38,7 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
 
         /// <summary>
         /// Hands each pending message, in the order queued, to a new adapter of the task; a message is
-        /// marked Sent, or Failed with the adapter's errors (or the exception) as its message.
+        /// marked Sent, or Failed when the adapter reports errors (or throws).
         /// </summary>
         public IList<IntegrationServiceSendOperationResult> ProcessQueue()
         {
@@ -59,7 +59,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
                     result.ErrorList.Add(Intact.Evolution.Framework.CoreClasses.ValidationClasses.ValidationErrorSeverity.Error, ex.Message);
                 }
                 queue.Status = result.ErrorList.Count == 0 ? IntegrationServiceOutboundQueue.queueStatus.Sent : IntegrationServiceOutboundQueue.queueStatus.Failed;
-                queue.Message = result.ErrorList.Count == 0 ? null : result.ErrorList.ToString();
                 ObjectSpace.StoreObject(queue);
                 operation.RecordProcessed();
                 results.Add(result);

@@ -1,6 +1,5 @@
-// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses.IntegrationServices): one queued outbound message: its content, the task that queued it and how sending went.
+// Stand-in for the host ERP framework (Intact.Evolution.ERP.BusinessClasses.IntegrationServices): one queued outbound message: its content, the task that queued it and whether it was sent.
 using System;
-using Intact.Evolution.Framework.Core;
 using Intact.Evolution.Framework.CoreClasses;
 
 namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
@@ -20,7 +19,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
             public const string SourceMessageTask = "SourceMessageTask";
             public const string Content = "Content";
             public const string Status = "Status";
-            public const string Message = "Message";
         }
 
         public IntegrationServiceOutboundMessageTask SourceMessageTask
@@ -39,12 +37,6 @@ namespace Intact.Evolution.ERP.BusinessClasses.IntegrationServices
         {
             get { return GetValue<queueStatus>(propertyNames.Status); }
             set { SetValue(propertyNames.Status, value); }
-        }
-
-        public MemoValue Message
-        {
-            get { return GetValue<MemoValue>(propertyNames.Message); }
-            set { SetValue(propertyNames.Message, value); }
         }
     }
 }

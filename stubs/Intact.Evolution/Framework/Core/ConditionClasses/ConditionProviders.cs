@@ -1,6 +1,4 @@
 // Stand-in for the host ERP framework (Intact.Evolution.Framework.Core.ConditionClasses): what a business object tells the condition editor about its condition properties (the type they test, where that type comes from, the properties offered).
-using System;
-
 namespace Intact.Evolution.Framework.Core.ConditionClasses
 {
     public interface IConditionTargetTypePropertyNameProvider
@@ -10,7 +8,6 @@ namespace Intact.Evolution.Framework.Core.ConditionClasses
 
     public interface IConditionTargetTypeProvider
     {
-        Type GetConditionTargetType(string conditionPropertyName);
     }
 
     public interface IConditionObjectGraphOptionsProvider

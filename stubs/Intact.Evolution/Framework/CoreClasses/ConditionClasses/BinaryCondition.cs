@@ -20,8 +20,6 @@ namespace Intact.Evolution.Framework.CoreClasses.ConditionClasses
             }
         }
 
-        public IList<ICondition> Conditions => conditions;
-
         public void Add(ICondition condition)
         {
             if (condition != null)
@@ -61,10 +59,6 @@ namespace Intact.Evolution.Framework.CoreClasses.ConditionClasses
     public class AndCondition : BinaryCondition
     {
         public AndCondition(params ICondition[] conditions) : base(conditions)
-        {
-        }
-
-        public AndCondition(IEnumerable<ICondition> conditions) : base(conditions)
         {
         }
 

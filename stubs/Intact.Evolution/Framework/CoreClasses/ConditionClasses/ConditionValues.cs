@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Intact.Evolution.Framework.Core;
 
 namespace Intact.Evolution.Framework.CoreClasses.ConditionClasses
 {

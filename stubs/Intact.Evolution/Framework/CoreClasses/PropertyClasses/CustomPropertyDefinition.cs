@@ -21,8 +21,6 @@ namespace Intact.Evolution.Framework.CoreClasses.PropertyClasses
             Name = name;
             DeclaringType = declaringType;
             PropertyType = propertyType;
-            Browsable = browsable;
-            Persistable = persistable;
         }
 
         public string Name
@@ -41,18 +39,6 @@ namespace Intact.Evolution.Framework.CoreClasses.PropertyClasses
         {
             get { return GetValue<Type>(propertyNames.PropertyType); }
             set { SetValue(propertyNames.PropertyType, value); }
-        }
-
-        public bool Browsable
-        {
-            get { return GetValue<bool>(propertyNames.Browsable); }
-            set { SetValue(propertyNames.Browsable, value); }
-        }
-
-        public bool Persistable
-        {
-            get { return GetValue<bool>(propertyNames.Persistable); }
-            set { SetValue(propertyNames.Persistable, value); }
         }
 
         public PropertyOwnershipType OwnershipType
@@ -78,8 +64,6 @@ namespace Intact.Evolution.Framework.CoreClasses.PropertyClasses
             public const string Name = "Name";
             public const string DeclaringType = "DeclaringType";
             public const string PropertyType = "PropertyType";
-            public const string Browsable = "Browsable";
-            public const string Persistable = "Persistable";
             public const string OwnershipType = "OwnershipType";
             public const string PropertyContentType = "PropertyContentType";
             public const string ForeignKeyDeleteRule = "ForeignKeyDeleteRule";

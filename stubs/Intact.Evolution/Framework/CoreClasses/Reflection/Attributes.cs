@@ -12,12 +12,7 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
     {
         public TypeIdentifierAttribute(uint identifier, string developerID = null)
         {
-            Identifier = identifier;
-            DeveloperID = developerID;
         }
-
-        public uint Identifier { get; }
-        public string DeveloperID { get; }
     }
 
     /// <summary>
@@ -62,7 +57,6 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
     {
         public enum Persistency
         {
-            TRUE,
             FALSE,
             Never,
             Proxied
@@ -95,11 +89,6 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
     {
         public TypeDisplayNameAttribute(string displayName, string pluralDisplayName)
         {
-            DisplayName = displayName;
-            PluralDisplayName = pluralDisplayName;
         }
-
-        public string DisplayName { get; }
-        public string PluralDisplayName { get; }
     }
 }

@@ -15,10 +15,8 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
         {
             Name = property.Name;
             PropertyType = property.PropertyType;
-            DeclaringType = property.DeclaringType;
             var persistency = (Attribute.GetCustomAttribute(property, typeof(PersistencyAttribute)) as PersistencyAttribute)?.Value;
             IsPersistable = property.CanWrite && persistency != PersistencyAttribute.Persistency.FALSE && persistency != PersistencyAttribute.Persistency.Never && persistency != PersistencyAttribute.Persistency.Proxied;
-            IsRequired = Attribute.IsDefined(property, typeof(RequiredAttribute));
             OwnershipType = PropertyOwnershipType.Earned;
             kindType = SelectKind(ownerType, PropertyType, out var listType);
             ListType = listType;
@@ -26,9 +24,7 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
 
         public string Name { get; }
         public Type PropertyType { get; }
-        public Type DeclaringType { get; }
         public bool IsPersistable { get; }
-        public bool IsRequired { get; }
         public PropertyOwnershipType OwnershipType { get; }
         public bool IsOwned => OwnershipType != PropertyOwnershipType.Earned;
 

@@ -7,15 +7,6 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
     {
         public QueryablePropertyInfo(string name, string displayName, Type declaringType, Type propertyType)
         {
-            Name = name;
-            DisplayName = displayName;
-            DeclaringType = declaringType;
-            PropertyType = propertyType;
         }
-
-        public string Name { get; }
-        public string DisplayName { get; }
-        public Type DeclaringType { get; }
-        public Type PropertyType { get; }
     }
 }

@@ -32,9 +32,6 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
 
             KeyPropertyName = (Attribute.GetCustomAttribute(type, typeof(KeyPropertyAttribute), true) as KeyPropertyAttribute)?.PropertyName;
             DescriptivePropertyName = (Attribute.GetCustomAttribute(type, typeof(DescriptivePropertyAttribute), true) as DescriptivePropertyAttribute)?.PropertyName;
-            var identifier = Attribute.GetCustomAttribute(type, typeof(TypeIdentifierAttribute), false) as TypeIdentifierAttribute;
-            TypeIdentifier = identifier?.Identifier ?? 0;
-            DeveloperID = identifier?.DeveloperID;
         }
 
         public static TypeInfo GetInfo(Type type) => infos.GetOrAdd(type, x => new TypeInfo(x));
@@ -66,8 +63,6 @@ namespace Intact.Evolution.Framework.CoreClasses.Reflection
         public bool HasKeyProperty => !string.IsNullOrEmpty(KeyPropertyName);
         public string DescriptivePropertyName { get; }
         public bool HasDescriptiveProperty => !string.IsNullOrEmpty(DescriptivePropertyName);
-        public uint TypeIdentifier { get; }
-        public string DeveloperID { get; }
 
         private static bool IsBusinessClassMember(Type declaringType)
         {

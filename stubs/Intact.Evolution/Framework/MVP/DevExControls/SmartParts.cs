@@ -14,8 +14,6 @@ namespace Intact.Evolution.Framework.MVP.DevEx
     {
         string Name { get; }
 
-        string CategoryName { get; }
-
         /// <summary>
         /// Makes the part's control and binds it to the model.
         /// </summary>
@@ -71,18 +69,12 @@ namespace Intact.Evolution.Framework.MVP.DevEx
         public ObjectControlViewSmartPartPresenter(ObjectModel<subjectT> model, PresenterMode presenterMode, string name, string categoryName)
         {
             Model = model;
-            PresenterMode = presenterMode;
             Name = name;
-            CategoryName = categoryName;
         }
 
         public ObjectModel<subjectT> Model { get; }
 
-        public PresenterMode PresenterMode { get; }
-
         public string Name { get; }
-
-        public string CategoryName { get; }
 
         protected viewT PartControl { get; private set; }
 
@@ -114,16 +106,10 @@ namespace Intact.Evolution.Framework.MVP.DevEx
         {
             this.model = model;
             this.propertyName = propertyName;
-            PresenterMode = presenterMode;
             Name = name;
-            CategoryName = categoryName;
         }
 
-        public PresenterMode PresenterMode { get; }
-
         public string Name { get; }
-
-        public string CategoryName { get; }
 
         Control ISmartPartPresenter.Initialise()
         {
@@ -139,18 +125,16 @@ namespace Intact.Evolution.Framework.MVP.DevEx
     public class DefaultExtensionSmartPartPresenterFactory<baseT, extensionT> : ObjectSmartPartPresenterFactory where baseT : BaseObject where extensionT : Extension
     {
         private readonly string name;
-        private readonly string categoryName;
 
         public DefaultExtensionSmartPartPresenterFactory(string name, string categoryName)
         {
             this.name = name;
-            this.categoryName = categoryName;
         }
 
         public override ISmartPartPresenter CreateSmartPart<T>(ObjectModel<T> model, PresenterMode presenterMode)
         {
             var extension = model.Subject.GetExtensions().OfType<extensionT>().FirstOrDefault();
-            return extension == null ? null : new PropertyGridSmartPart(name, categoryName, extension);
+            return extension == null ? null : new PropertyGridSmartPart(name, extension);
         }
     }
 
@@ -161,16 +145,13 @@ namespace Intact.Evolution.Framework.MVP.DevEx
     {
         private readonly object subject;
 
-        public PropertyGridSmartPart(string name, string categoryName, object subject)
+        public PropertyGridSmartPart(string name, object subject)
         {
             Name = name;
-            CategoryName = categoryName;
             this.subject = subject;
         }
 
         public string Name { get; }
-
-        public string CategoryName { get; }
 
         public Control Initialise() => new PropertyGrid { SelectedObject = subject };
     }

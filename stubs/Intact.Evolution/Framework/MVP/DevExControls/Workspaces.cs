@@ -30,7 +30,7 @@ namespace Intact.Evolution.Framework.MVP.DevEx
         /// </summary>
         protected virtual void CreateSmartParts()
         {
-            SmartParts.Add(new PropertyGridSmartPart(StringFunctions.CreateBusinessClassDisplayName(typeof(typeT)), null, Model.Subject));
+            SmartParts.Add(new PropertyGridSmartPart(StringFunctions.CreateBusinessClassDisplayName(typeof(typeT)), Model.Subject));
         }
 
         protected virtual void ConfigureWidget()
@@ -171,8 +171,6 @@ namespace Intact.Evolution.Framework.MVP.DevEx
         public ListModel<typeT> Model { get; }
 
         public string Name => StringFunctions.CreatePluralBusinessClassDisplayName(typeof(typeT));
-
-        public string CategoryName => null;
 
         Control ISmartPartPresenter.Initialise()
         {

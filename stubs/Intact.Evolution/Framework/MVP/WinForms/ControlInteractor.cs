@@ -16,14 +16,11 @@ namespace Intact.Evolution.Framework.MVP.WinForms
 
         protected ControlInteractor(IControlEventHandlerDelegate successor, object dataSource, string dataMember, controlT control, bool bound)
         {
-            Successor = successor;
             DataSource = dataSource;
             DataMember = dataMember;
             Control = control;
             Bound = bound;
         }
-
-        public IControlEventHandlerDelegate Successor { get; }
 
         public object DataSource { get; }
 

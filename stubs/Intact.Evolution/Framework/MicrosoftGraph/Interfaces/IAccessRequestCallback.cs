@@ -1,10 +1,7 @@
 // Stand-in for the host ERP framework (Intact.Evolution.Framework.MicrosoftGraph.Interfaces): what is told when access to Microsoft 365 has been granted.
-using Intact.Evolution.Framework.MicrosoftGraph.Response;
-
 namespace Intact.Evolution.Framework.MicrosoftGraph.Interfaces
 {
     public interface IAccessRequestCallback
     {
-        void Grant(RequestResponse response);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.Persistence.Database): column maps that let a computed property of one class be queried through a foreign key held by another class's table.
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.Persistence.Database): the column-map factories registered for a class, whose maps let a computed property of one class be queried through a foreign key held by another class's table.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,12 +10,6 @@ namespace Intact.Evolution.Framework.Persistence.Database
     /// </summary>
     public class TableMap
     {
-        public TableMap(Type type)
-        {
-            Type = type;
-        }
-
-        public Type Type { get; }
     }
 
     /// <summary>
@@ -26,16 +20,7 @@ namespace Intact.Evolution.Framework.Persistence.Database
     {
         public CustomForeignKeyColumnMap(TableMap tableMap, string propertyName, string foreignKeyPropertyName, Type foreignType, string condition, string orderBy)
         {
-            TableMap = tableMap;
-            PropertyName = propertyName;
-            ForeignKeyPropertyName = foreignKeyPropertyName;
-            ForeignType = foreignType;
         }
-
-        public TableMap TableMap { get; }
-        public string PropertyName { get; }
-        public string ForeignKeyPropertyName { get; }
-        public Type ForeignType { get; }
     }
 
     public abstract class CustomForeignKeyColumnMapFactory
@@ -65,14 +50,6 @@ namespace Intact.Evolution.Framework.Persistence.Database
             {
                 return factories.Where(x => x.Item1 == type).Select(x => x.Item2).ToList();
             }
-        }
-
-        /// <summary>
-        /// The column maps of the type's registered factories.
-        /// </summary>
-        public static IList<CustomForeignKeyColumnMap> GetColumnMaps(Type type)
-        {
-            return GetFactoriesForType(type).Select(x => x.CreateColumnMap(new TableMap(type), type)).ToList();
         }
     }
 }

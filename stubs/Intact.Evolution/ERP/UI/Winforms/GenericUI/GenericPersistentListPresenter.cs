@@ -17,13 +17,5 @@ namespace Intact.Evolution.ERP.UI.Winforms.GenericUI
         {
             return new GenericPersistentListModel<typeT>(value);
         }
-
-        public class factory : BaseListPresenterFactory
-        {
-            public override Presenter CreateListPresenter(object list)
-            {
-                return new GenericPersistentListPresenter<typeT>(list as IList<typeT>);
-            }
-        }
     }
 }

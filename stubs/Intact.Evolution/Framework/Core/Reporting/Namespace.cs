@@ -1,7 +1,0 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.Core.Reporting): the namespace only, which a plug-in file imports and does not use.
-namespace Intact.Evolution.Framework.Core.Reporting
-{
-    internal static class Namespace
-    {
-    }
-}

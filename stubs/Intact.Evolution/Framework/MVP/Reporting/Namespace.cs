@@ -1,7 +1,0 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.MVP.Reporting): the namespace only, which a plug-in file imports and does not use.
-namespace Intact.Evolution.Framework.MVP.Reporting
-{
-    internal static class Namespace
-    {
-    }
-}
