@@ -427,7 +427,7 @@ namespace HubspotIntegration.BusinessClasses
 								// still reports true.
 								cc.Add(new EqualValueCondition<ShortDescription>("ObjectType", GetOwner<HubspotInboundMapping>()?.ProcessHandler?.GetObjectType()));
 								cc.Add(new EqualValueCondition<ShortDescription>("PropertyName", this.HubspotProperty?.Name));
-								cc.Add(new EqualValueCondition<ShortDescription>("Value", value.ToString()));
+								cc.Add(new EqualValueCondition<ShortDescription>("Value", value?.ToString()));
 
 								IList<HubspotPropertyOption> options = ObjectSpace.RetrieveCollection<HubspotPropertyOption>(cc);
 								p.SetValue(target, options.FirstOrDefault());
@@ -515,7 +515,7 @@ namespace HubspotIntegration.BusinessClasses
 									// This literal date text counts as an empty date. It is
 									// written as default(DateTime) only in Overwrite mode and
 									// otherwise skipped.
-									if (String.Equals(value.ToString(), "1970-01-01",
+									if (String.Equals(value?.ToString(), "1970-01-01",
 										    StringComparison.InvariantCultureIgnoreCase))
 									{
 										if (settingAsNull == true)

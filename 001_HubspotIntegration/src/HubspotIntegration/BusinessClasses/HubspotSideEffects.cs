@@ -83,8 +83,8 @@ namespace HubspotIntegration.BusinessClasses
             }
         }
         /// <summary>
-        /// Also called by reflection below by name with seven positional arguments, so renaming it
-        /// or reordering its parameters breaks the child-list push. Subjects that fail a sync
+        /// Also called by reflection below, looked up by name and its seven parameter types, so
+        /// renaming it or changing its parameters breaks the child-list push. Subjects that fail a sync
         /// condition are reported in syncConditionErrors, not thrown.
         /// </summary>
         public static void SendToHubspot(BaseObject subject, Transaction transaction, AuditActionType auditAction, out ErrorList syncConditionErrors, bool recursive = false, bool forceUpdate = false, IHubspotObject targetObject = null)
@@ -189,7 +189,7 @@ namespace HubspotIntegration.BusinessClasses
                                     // HubspotSideEffects is generic on the static type, so the
                                     // child's own closed type is built to pick up that type's
                                     // mappings.
-                                    var sendToHubspot = typeof(HubspotSideEffects<>).MakeGenericType(propertyType).GetMethod("SendToHubspot");
+                                    var sendToHubspot = typeof(HubspotSideEffects<>).MakeGenericType(propertyType).GetMethod("SendToHubspot", new[] { typeof(BaseObject), typeof(Transaction), typeof(AuditActionType), typeof(ErrorList).MakeByRefType(), typeof(bool), typeof(bool), typeof(IHubspotObject) });
 
                                     foreach (var ob in childCollection.OfType<BaseObject>())
                                     {

@@ -5,10 +5,17 @@ using System.Collections.ObjectModel;
 
 namespace Intact.Evolution.Framework.CoreClasses
 {
-    public interface IManagedList<itemT> : IList<itemT>
+    /// <summary>
+    /// Also a plain list: the plug-in finds list properties by their declared type being an IList.
+    /// </summary>
+    public interface IManagedList<itemT> : IList<itemT>, System.Collections.IList
     {
         new void Add(itemT item);
         new bool Contains(itemT item);
+        new int Count { get; }
+        new itemT this[int index] { get; set; }
+        new void Clear();
+        new void RemoveAt(int index);
     }
 
     internal interface IManagedListCopy

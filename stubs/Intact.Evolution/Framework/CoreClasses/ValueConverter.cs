@@ -1,4 +1,4 @@
-// Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses): converts a value to a property's type (value types from text and numbers, user-defined conversions, type converters).
+// Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses): converts a value to a property's type (value types from text and numbers, user-defined conversions, type converters); DBNull.Value is no value.
 using System;
 using System.ComponentModel;
 using System.Globalization;
@@ -44,6 +44,10 @@ namespace Intact.Evolution.Framework.CoreClasses
             if (type.IsInstanceOfType(value))
             {
                 return value;
+            }
+            if (value is DBNull)
+            {
+                return ConvertTo(null, type);
             }
 
             var underlying = Nullable.GetUnderlyingType(type) ?? type;

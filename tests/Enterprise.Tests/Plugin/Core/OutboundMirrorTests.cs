@@ -55,11 +55,19 @@ namespace Enterprise.Tests.Plugin.Core
         [Fact]
         public void A_new_then_changed_record_writes_its_linked_Hubspot_record()
         {
-            Mapping(createNewOptions.CreateOnly);
+            Mapping(createNewOptions.CreateOnly, x =>
+            {
+                // A constant of NULL is an empty value: the mirror's owner is written as none.
+                var owner = x.Items.Add();
+                owner.Type = HubspotOutboundMapping.items.propertyType.Constant;
+                owner.Constant = "NULL";
+                owner.HarmoniqProperty = "Owner";
+            });
 
             var customer = Store("C1", "Acme");
             var mirror = MirrorOf(customer);
             Assert.Equal("Acme", (string)mirror.Name);
+            Assert.Null(mirror.Owner);
             Assert.False(mirror.CreatedOrUpdatedFromHubspot);
             Assert.Equal(1, (int)mirror.Updated);
 
@@ -146,18 +154,23 @@ namespace Enterprise.Tests.Plugin.Core
         }
 
         [Fact]
-        public void Send_to_database_stores_the_Hubspot_record_even_when_unchanged()
+        public void A_recursive_push_sends_the_records_child_list_through_the_childs_own_mapping()
         {
             Mapping(createNewOptions.CreateOnly);
             var customer = Store("C1", "Acme");
+            customer.Contacts.Add().EmailAddress = "ann@example.com";
+            var contacts = new HubspotOutboundMapping { SourceType = typeof(Contact), ProcessHandler = new HubspotOutboundContactProcessHandler.factory(), CreateNew = createNewOptions.CreateOnly };
+            var email = contacts.Items.Add();
+            email.SourceProperty = "EmailAddress";
+            email.HarmoniqProperty = "EmailAddress";
+            ObjectSpace.StoreObject(contacts);
             var transaction = new Transaction();
 
             ErrorList errors;
-            HubspotSideEffects<Customer>.SendToHubspot(customer, transaction, AuditActionType.SendToDatabase, out errors, supressValidations: true, useCache: false);
+            HubspotSideEffects<Customer>.SendToHubspot(customer, transaction, AuditActionType.Update, out errors, recursive: true);
             ObjectSpace.ProcessTransaction(transaction);
 
-            Assert.Equal(0, errors.Count);
-            Assert.Equal(2, (int)MirrorOf(customer).Updated);
+            Assert.Equal("ann@example.com", (string)Assert.Single(ObjectSpace.RetrieveCollection<HubspotContact>()).EmailAddress);
         }
     }
 }

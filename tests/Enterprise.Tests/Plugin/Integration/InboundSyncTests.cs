@@ -3,6 +3,8 @@ using System.Linq;
 using System.Net.Http;
 using HubspotIntegration.BusinessClasses;
 using HubspotIntegration.ProcessHandlers;
+using Intact.Evolution.ERP.BusinessClasses.CRM;
+using Intact.Evolution.ERP.BusinessClasses.Enums;
 using Intact.Evolution.Framework.Core;
 using Intact.Evolution.Framework.CoreClasses;
 using Xunit;
@@ -32,6 +34,10 @@ namespace Enterprise.Tests.Plugin.Integration
                 // and one HubSpot has archived, id 1052.
                 company = Enumerable.Range(1, 51).Select(i => (object)new { properties = new { name = "Co" + i, industry = "RETAIL", hs_merged_object_ids = i <= 2 ? "90" + i : null } })
                     .Concat(new[] { new { properties = new { name = "Gone" }, archived = true } }),
+                // 1053: a deal with no close date; 1054 an inbound call; 1055 a task of high priority.
+                deal = new[] { new { properties = new { dealname = "Open deal" } } },
+                call = new[] { new { properties = new { hs_call_direction = "INBOUND" } } },
+                task = new[] { new { properties = new { hs_task_priority = "HIGH" } } },
             },
         })
         {
@@ -93,17 +99,33 @@ namespace Enterprise.Tests.Plugin.Integration
         }
 
         [Fact]
-        public void DealRun_CopiesPipelinesAndStages_AndArchivesPipelinesHubspotNoLongerHas()
+        public void DealRun_CopiesPipelinesAndStages_ClearsAnEmptyCloseDate_AndArchivesPipelinesHubspotNoLongerHas()
         {
             var old = new HubspotPipeline { HubspotID = "old", Name = "Old", ObjectType = typeof(HubspotDeal) };
             ObjectSpace.StoreObject(old);
-            Inbound(new HubspotInboundDealProcessHandler.factory(), "dealname|Deal name=Name");
+            ObjectSpace.StoreObject(new HubspotDeal { HubspotID = "1053", CloseDate = new DateTime(2026, 1, 31), CreatedOrUpdatedFromHubspot = true });
+            Inbound(new HubspotInboundDealProcessHandler.factory(), "dealname|Deal name=Name", "closedate|Close date=CloseDate");
 
             ReceiveTask.Run();
 
             var sales = ObjectSpace.RetrieveCollection<HubspotPipeline>().Single(x => (string)x.HubspotID == "sales");
             Assert.Equal("Won", (string)sales.Stages.Single().Name);
             Assert.True(old.Archived);
+            Assert.Empty(ObjectSpace.RetrieveCollection<HubspotIntegrationExceptionLog>());
+            Assert.Equal(default(DateTime), ObjectSpace.RetrieveObjectByKeyProperty<HubspotDeal>("1053").CloseDate);
+        }
+
+        [Fact]
+        public void ActivityRuns_LandACallsDirection_AndATasksPriority()
+        {
+            Inbound(new HubspotInboundCallProcessHandler.factory(), "hs_call_direction|Call direction=Direction");
+            Inbound(new HubspotInboundTaskProcessHandler.factory(), "hs_task_priority|Priority=Priority");
+
+            ReceiveTask.Run();
+
+            Assert.Empty(ObjectSpace.RetrieveCollection<HubspotIntegrationExceptionLog>());
+            Assert.Equal(ActivityDirection.Inbound, ObjectSpace.RetrieveObjectByKeyProperty<HubspotCall>("1054").Direction);
+            Assert.Equal(Priority.High, ObjectSpace.RetrieveObjectByKeyProperty<HubspotTask>("1055").Priority);
         }
 
         [Fact]

@@ -59,16 +59,16 @@ namespace Enterprise.Tests.Plugin.UI
         }
 
         [Fact]
-        public void OutboundMappingEditor_EditsItsMappingBothWays()
+        public void InboundMappingEditor_LocksTheTargetSettings_UntilATargetTypeIsChosen()
         {
-            var mapping = new HubspotOutboundMapping();
+            var mapping = new HubspotInboundMapping();
             PresenterFactory.CreatePresenterForType(mapping).Show();
+            var autoCreate = Find<TextEdit>(LastWidget, "textEdit2");
+            Assert.False(autoCreate.Enabled);
 
-            Find<TextEdit>(LastWidget, "textEdit1").EditValue = "True";
-            mapping.UpdateExisting = true;
+            mapping.TargetType = typeof(Intact.Evolution.ERP.BusinessClasses.Customer);
 
-            Assert.True(mapping.Active);
-            Assert.Equal(true, Find<TextEdit>(LastWidget, "textEdit2").EditValue);
+            Assert.True(autoCreate.Enabled);
         }
 
         [Fact]

@@ -3,5 +3,7 @@ namespace Intact.Evolution.ERP.BusinessClasses.CRM
 {
     public enum ActivityDirection
     {
+        Inbound,
+        Outbound
     }
 }

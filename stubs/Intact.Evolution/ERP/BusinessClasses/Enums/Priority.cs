@@ -3,5 +3,8 @@ namespace Intact.Evolution.ERP.BusinessClasses.Enums
 {
     public enum Priority
     {
+        Low,
+        Medium,
+        High
     }
 }

@@ -54,6 +54,7 @@ namespace Intact.Evolution.Framework.MVP.WinForms
             {
                 notifying.PropertyChanged += HandleDataSourcePropertyChanged;
             }
+            ShowAccess();
             if (Control is BaseEdit editor)
             {
                 ShowValue(editor);
@@ -75,9 +76,22 @@ namespace Intact.Evolution.Framework.MVP.WinForms
 
         protected virtual void HandleDataSourcePropertyChanged(object sender, PropertyChangedEventArgs args)
         {
+            ShowAccess();
             if (args.PropertyName == DataMember && Control is BaseEdit editor)
             {
                 ShowValue(editor);
+            }
+        }
+
+        /// <summary>
+        /// The control is enabled only while the business object lets the property be written; a
+        /// lock can lift when another property changes.
+        /// </summary>
+        private void ShowAccess()
+        {
+            if (DataSource is BaseObject subject && DataMember != null)
+            {
+                Control.Enabled = subject.CanWriteProperty(DataMember);
             }
         }
 
