@@ -319,27 +319,4 @@ namespace HubSpotServer
             return string.Equals(text, "true", StringComparison.OrdinalIgnoreCase);
         }
     }
-
-    internal static class Program
-    {
-        /// <summary>Usage: HubSpotServer.exe &lt;port&gt; &lt;token&gt; [seed.json]. Runs until killed or Enter.</summary>
-        public static int Main(string[] args)
-        {
-            if (args.Length < 2 || !int.TryParse(args[0], out var port))
-            {
-                Console.Error.WriteLine("usage: HubSpotServer <port> <token> [seed.json]");
-                return 2;
-            }
-            using (var server = new HubSpotServer(port, args[1], args.Length > 2 ? File.ReadAllText(args[2]) : null))
-            {
-                server.Start();
-                Console.WriteLine(server.BaseUrl);
-                if (Console.In.ReadLine() == null)
-                {
-                    Thread.Sleep(Timeout.Infinite);
-                }
-            }
-            return 0;
-        }
-    }
 }

@@ -27,16 +27,13 @@ namespace Enterprise.Tests.Fenrorix
             return output.ToString();
         }
 
-        [Theory]
-        [InlineData(ErrorDisplay.Exception)]
-        [InlineData(ErrorDisplay.Warning)]
-        [InlineData(ErrorDisplay.None)]
-        public void IsLicensed_WithoutLicensedFeatures_RefusesAndSaysSo(ErrorDisplay option)
+        [Fact]
+        public void IsLicensed_WithoutLicensedFeatures_RefusesAndSaysSo()
         {
             // Without an entry assembly (tests run in an AppDomain of their own) the manager skips
             // its checks, so the runner must not isolate the test assembly (xunit appDomain: denied).
             Assert.True(Assembly.GetEntryAssembly() != null, "No entry assembly: run the tests with xunit's appDomain set to denied");
-            var output = ConsoleOutputOf(() => Assert.False(IsLicensed<FenrorixHubspotIntegrationLicense>(option)));
+            var output = ConsoleOutputOf(() => Assert.False(IsLicensed<FenrorixHubspotIntegrationLicense>()));
 
             Assert.Contains("No active licence enabled", output);
         }

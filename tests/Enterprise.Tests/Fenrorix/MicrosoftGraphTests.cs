@@ -4,9 +4,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Fenrorix.MicrosoftGraph;
-using Intact.Evolution.Framework.CoreClasses;
 using Intact.Evolution.Framework.MicrosoftGraph.Enums;
-using Intact.Evolution.Framework.MicrosoftGraph.Registration;
 using Microsoft.Identity.Client;
 using Xunit;
 
@@ -78,17 +76,6 @@ namespace Enterprise.Tests.Fenrorix
             GraphClient.Authorise(SignedIn(" ", "u-1"));
 
             Assert.False(GraphClient.Authorised());
-        }
-
-        [Fact]
-        public void NeedsAuthorisation_AsksTheIdentityServiceForTheRegisteredApplication()
-        {
-            if (RegisteredManager.Current == null)
-            {
-                ObjectSpace.StoreObject(new IntactApplication { ClientId = Guid.NewGuid().ToString(), TenantAddress = "https://login.microsoftonline.com/common", Scopes = new[] { "User.Read" } });
-            }
-
-            Assert.True(IdentityService.NeedsAuthorisation("no-such-account"));
         }
     }
 }

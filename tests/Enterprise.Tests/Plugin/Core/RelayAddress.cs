@@ -1,4 +1,3 @@
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Reflection;
 
@@ -15,20 +14,13 @@ namespace Enterprise.Tests.Plugin.Core
         public static void Set(string address)
         {
             // Mono builds AppSettings anew from its cached configuration on each read.
-            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
-            if (system?.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(system) is Configuration configuration)
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var configuration = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
+            configuration.AppSettings.Settings.Remove(Key);
+            if (address != null)
             {
-                configuration.AppSettings.Settings.Remove(Key);
-                if (address != null)
-                {
-                    configuration.AppSettings.Settings.Add(Key, address);
-                }
-                return;
+                configuration.AppSettings.Settings.Add(Key, address);
             }
-            // .NET Framework keeps one read-only collection.
-            var settings = ConfigurationManager.AppSettings;
-            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
-            settings[Key] = address;
         }
     }
 }

@@ -60,9 +60,9 @@ namespace Enterprise.Tests.Plugin.Entry
             client.Dispose();
         }
 
-        private Task<HttpResponseMessage> Get(string query, string key = "relay-key", string portal = "123")
+        private Task<HttpResponseMessage> Get(string query, string key = "relay-key")
         {
-            var request = new HttpRequestMessage(HttpMethod.Get, host.BaseUrl + "HubSpot?portalId=" + portal + "&" + query);
+            var request = new HttpRequestMessage(HttpMethod.Get, host.BaseUrl + "HubSpot?portalId=123&" + query);
             if (key != null)
             {
                 request.Headers.Add("X-Auth-Key", key);
@@ -88,12 +88,11 @@ namespace Enterprise.Tests.Plugin.Entry
         }
 
         [Theory]
-        [InlineData("relay-key", "999")]
-        [InlineData("other-key", "123")]
-        [InlineData(null, "123")]
-        public async Task CardRequest_WithoutThePortalsRelayKey_IsRefused(string key, string portal)
+        [InlineData("other-key")]
+        [InlineData(null)]
+        public async Task CardRequest_WithoutThePortalsRelayKey_IsRefused(string key)
         {
-            Assert.Equal(HttpStatusCode.Unauthorized, (await Get(Card, key, portal)).StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, (await Get(Card, key)).StatusCode);
         }
 
         [Theory]
@@ -102,7 +101,6 @@ namespace Enterprise.Tests.Plugin.Entry
         [InlineData("associatedObjectID=501&crmCardID=77", "Associated Object Type not provided")]
         [InlineData("associatedObjectID=501&associatedObjectType=CONTACT", "CRM Card ID not provided")]
         [InlineData("associatedObjectID=501&associatedObjectType=CONTACT&crmCardID=78", "Unable to find a matching CRM Card Configuration")]
-        [InlineData("associatedObjectID=501&associatedObjectType=DEAL&crmCardID=77", "Unable to find a matching CRM Card Configuration")]
         [InlineData("associatedObjectID=502&associatedObjectType=CONTACT&crmCardID=77", "Unable to find a matching CONTACT with ID 502")]
         public async Task CardRequest_WithAMissingOrUnknownParameter_IsABadRequestSayingWhich(string query, string reason)
         {

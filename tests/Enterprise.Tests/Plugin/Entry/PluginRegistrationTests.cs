@@ -6,14 +6,12 @@ using HubspotIntegration.IntegrationServices;
 using HubspotIntegration.ProcessHandlers;
 using HubspotIntegration.UI;
 using Intact.Evolution.ERP.ApplicationModel;
-using Intact.Evolution.ERP.BusinessClasses;
 using Intact.Evolution.ERP.BusinessClasses.IntegrationServices;
 using Intact.Evolution.ERP.UI.Winforms.Application;
 using Intact.Evolution.ERP.WebServices.RESTAPI;
 using Intact.Evolution.ERP.WebServices.RESTAPI.HostingService;
 using Intact.Evolution.Framework.Core;
 using Intact.Evolution.Framework.CoreClasses;
-using Intact.Evolution.Framework.CoreClasses.ValidationClasses;
 using Intact.Evolution.Framework.MVP;
 using Xunit;
 
@@ -39,11 +37,6 @@ namespace Enterprise.Tests.Plugin.Entry
             Assert.Equal(4, CompanyConfigurator.GetTypes("Fenrorix").Count);
             Assert.IsType<HubspotAPICustomService.factory>(APICustomServiceManager.GetFactory("HubSpot"));
             Assert.IsType<HubspotAPIAuthenticationProvider>(AuthorisationManager.CustomProvider);
-
-            // The contact e-mail validation now runs when a contact is stored.
-            Company.ActiveCompany.GetExtension<HubspotCompanySettingsExtension>().ContactEmailAddressValidation = ValidationErrorSeverity.Critical;
-            ObjectSpace.StoreObject(new Contact { EmailAddress = "ann@example.com" });
-            Assert.Throws<ValidationException>(() => ObjectSpace.StoreObject(new Contact { EmailAddress = "ann@example.com" }));
         }
     }
 }

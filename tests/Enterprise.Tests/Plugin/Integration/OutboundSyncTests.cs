@@ -37,7 +37,7 @@ namespace Enterprise.Tests.Plugin.Integration
             ObjectSpace.StoreObject(contacts);
         }
 
-        private string[] Send() => sendTask.ProcessQueue().SelectMany(x => x.ErrorList.Messages).ToArray();
+        private string[] Send() => sendTask.ProcessQueue().Select(x => x.ErrorList.ToString()).Where(x => x.Length > 0).ToArray();
 
         private static void Change(HubspotObject<HubspotContact> mirror) => mirror.CreatedOrUpdatedFromHubspot = false;
 

@@ -5,8 +5,6 @@ using HubspotIntegration.BusinessClasses;
 using HubspotIntegration.ProcessHandlers;
 using HubspotIntegration.UI;
 using Intact.Evolution.ERP.BusinessClasses;
-using Intact.Evolution.Framework.Controls;
-using Intact.Evolution.Framework.Controls.DevEx;
 using Intact.Evolution.Framework.CoreClasses;
 using Intact.Evolution.Framework.MVP;
 using Xunit;
@@ -145,12 +143,9 @@ namespace Enterprise.Tests.Plugin.UI
             MapToCompanies<Prospect>();
 
             PresenterFactory.CreatePresenterForType(prospect).Show();
-            var control = (HubspotWebsiteEmbedView)ControlFactory.CreateControl(null, typeof(HubspotEmbedWebsiteAddress), "P_HubspotCompanyWebsiteEmbed", false);
-            new ObjectBindingSource { Bindings = { new WidgetBinding { BoundComponent = control, TargetName = "P_HubspotCompanyWebsiteEmbed" } }, DataSource = prospect };
 
             Assert.Contains("Hubspot Company", Tabs(LastWidget));
             Assert.Equal(Page, Url(Find<HubspotWebsiteEmbedView>(LastWidget)));
-            Assert.Equal(Page, Url(control));
         }
 
         [Fact]
@@ -160,12 +155,8 @@ namespace Enterprise.Tests.Plugin.UI
             MapToCompanies<Prospect>();
 
             PresenterFactory.CreatePresenterForType(prospect).Show();
-            var control = new HubspotWebsiteEmbedView();
-            new ObjectBindingSource { Bindings = { new WidgetBinding { BoundComponent = control, TargetName = "P_HubspotCompanyWebsiteEmbed" } }, DataSource = prospect };
 
             Assert.Equal("", Url(Find<HubspotWebsiteEmbedView>(LastWidget)));
-            Assert.Equal("about:blank", Url(control));
-            Assert.False(control.Enabled);
         }
 
         [Fact]

@@ -9,8 +9,6 @@ namespace HubSpot.NET.Api
     /// </summary>
     public partial class BasicApi
     {
-        private ExceptionFactory _exceptionFactory = (name, response) => null;
-
         /// <summary>
         /// Initializes a new instance of the <see cref="BasicApi"/> class
         /// using Configuration object

@@ -37,18 +37,7 @@ namespace HubSpot.NET.Api
         /// <value>A function that when passed the parameters commonly passed to an exception constructor
         /// it will return an instance of the desired exception type. Useful for generating specific
         /// exceptions based on the error code.</value>
-        public ExceptionFactory ExceptionFactory
-        {
-            get
-            {
-                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
-                {
-                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
-                }
-                return _exceptionFactory;
-            }
-            set { _exceptionFactory = value; }
-        }
+        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// To delete an external marketing event from HubSpot, send a DELETE request to /marketing/v3/marketing-events/events/{externalEventId}.

@@ -36,19 +36,5 @@ namespace Intact.Evolution.Framework.Controls.DevEx
         {
             factories[propertyType] = factory;
         }
-
-        /// <summary>
-        /// The control the factory registered for the property type makes, or null.
-        /// </summary>
-        public static Control CreateControl(IDesignerHost host, Type propertyType, string fullPropertyPath, bool readOnly)
-        {
-            BaseControlFactory factory;
-            Control control;
-            if (factories.TryGetValue(propertyType, out factory) && factory.CanCreateControlForType(host, propertyType, fullPropertyPath, readOnly, false, out control))
-            {
-                return control;
-            }
-            return null;
-        }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for the host ERP framework (Intact.Evolution.Framework.CoreClasses.ValidationClasses): a list of messages, each with its severity, gathered while processing.
 using System.Collections.Generic;
-using System.Linq;
 using System.Text;
 
 namespace Intact.Evolution.Framework.CoreClasses.ValidationClasses
@@ -10,8 +9,6 @@ namespace Intact.Evolution.Framework.CoreClasses.ValidationClasses
         private readonly List<KeyValuePair<ValidationErrorSeverity, string>> entries = new List<KeyValuePair<ValidationErrorSeverity, string>>();
 
         public int Count => entries.Count;
-
-        public IEnumerable<string> Messages => entries.Select(x => x.Value);
 
         public void Add(string message) => Add(ValidationErrorSeverity.Error, message);
 
