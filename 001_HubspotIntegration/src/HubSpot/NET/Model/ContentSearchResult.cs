@@ -4710,9 +4710,10 @@ namespace HubSpot.NET.Model
                     hashCode = (hashCode * 59) + this.Subcategory.GetHashCode();
                 if (this.AuthorFullName != null)
                     hashCode = (hashCode * 59) + this.AuthorFullName.GetHashCode();
-                // Tags contributes the list object's own hash code, not a hash of its elements.
+                // Tags contributes a hash of its elements in order, not the list object's own hash code.
                 if (this.Tags != null)
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (string tag in this.Tags)
+                        hashCode = (hashCode * 59) + (tag == null ? 0 : tag.GetHashCode());
                 hashCode = (hashCode * 59) + this.TableId.GetHashCode();
                 hashCode = (hashCode * 59) + this.RowId.GetHashCode();
                 hashCode = (hashCode * 59) + this.PublishedDate.GetHashCode();
