@@ -4384,14 +4384,15 @@ namespace HubSpot.NET.Model
         /// The id of the tag from which this tag was translated, if any.
         /// </summary>
         /// <value>The id of the tag from which this tag was translated, if any.</value>
-        [DataMember(Name = "translatedFromId", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "translatedFromId", IsRequired = false, EmitDefaultValue = false)]
         public long TranslatedFromId { get; set; }
 
         /// <summary>
         /// When the tag was deleted, or null if it still exists.
         /// </summary>
         /// <value>When the tag was deleted, or null if it still exists.</value>
-        [DataMember(Name = "deletedAt", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "deletedAt", IsRequired = false, EmitDefaultValue = false)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public DateTimeOffset DeletedAt { get; set; }
 
         /// <summary>
