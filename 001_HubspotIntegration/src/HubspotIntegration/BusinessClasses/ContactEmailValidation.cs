@@ -27,13 +27,14 @@ namespace HubspotIntegration.BusinessClasses
 
                 var andCondition = new AndCondition();
 
-                // The database pass matches open contacts whose address contains the new value.
+                // The database pass finds open contacts whose address contains the new value; only
+                // an exact, case-insensitive, trimmed match among them counts.
                 andCondition.Add(new ContainingValueCondition<EmailAddress>("EmailAddress", email));
                 andCondition.Add(new EnumEqualValueCondition<Contact.contactStatusOptions>("Status", Contact.contactStatusOptions.Open));
 
                 foreach (var source in ObjectSpace.RetrieveCollection<Contact>(andCondition))
                 {
-                    if (source != context)
+                    if (source != context && string.IsNullOrEmpty(source.EmailAddress) == false && source.EmailAddress.Value.Trim().Equals(email, StringComparison.InvariantCultureIgnoreCase))
                     {
                         // A match sharing this contact's owner is not flagged here. If this
                         // contact has no owner, any match is flagged.

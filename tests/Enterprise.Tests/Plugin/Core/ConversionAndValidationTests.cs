@@ -81,6 +81,7 @@ namespace Enterprise.Tests.Plugin.Core
 
             settings.ContactEmailAddressValidation = ValidationErrorSeverity.Critical;
             Assert.Contains("already in use", Assert.Throws<ValidationException>(() => Stored(WithContact("C2", "ann@example.com"))).Message);
+            Assert.True(Stored(WithContact("C5", "ann@example.co")).IsPersistent());
 
             settings.ContactEmailAddressValidation = ValidationErrorSeverity.Confirm;
             UserAnswers.Enqueue(true);
