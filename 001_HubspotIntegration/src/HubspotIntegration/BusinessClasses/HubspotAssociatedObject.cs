@@ -51,6 +51,13 @@ namespace HubspotIntegration.BusinessClasses
 						Subject.HubspotCompany = comp;
 						return;
 					}
+					if (Subject.HubspotCompany != null)
+					{
+						var link = Subject.LinkedCompanyObject;
+						Subject.HubspotCompany = null;
+						Subject.LinkedCompanyObject = link;
+					}
+					return;
 				}
 				if (changeArgs.PropertyName == propertyNames.HubspotCompany)
 				{
