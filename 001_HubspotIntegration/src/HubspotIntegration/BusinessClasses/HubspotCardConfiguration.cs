@@ -230,7 +230,7 @@ namespace HubspotIntegration.BusinessClasses
 								writer.WritePropertyName("dataType");
 								writer.WriteValue("STRING");
 								writer.WritePropertyName("value");
-								writer.WriteValue(oValue.ToString());
+								writer.WriteValue(oValue?.ToString());
 
 								break;
 
@@ -238,7 +238,7 @@ namespace HubspotIntegration.BusinessClasses
 								writer.WritePropertyName("dataType");
 								writer.WriteValue("NUMERIC");
 								writer.WritePropertyName("value");
-								writer.WriteValue(oValue.ToString());
+								writer.WriteValue(oValue?.ToString());
 
 								break;
 
@@ -250,7 +250,7 @@ namespace HubspotIntegration.BusinessClasses
 								writer.WritePropertyName("value");
 								// The card gets the date only, as year-month-day. Any time part is
 								// dropped.
-								writer.WriteValue((oValue as DateTime?).Value.ToString("yyyy-MM-dd"));
+								writer.WriteValue((oValue as DateTime?)?.ToString("yyyy-MM-dd"));
 
 								break;
 
@@ -260,21 +260,21 @@ namespace HubspotIntegration.BusinessClasses
 								writer.WritePropertyName("value");
 								// Unlike Date above, the full DateTime is passed to the writer, so
 								// its format follows the writer's date settings.
-								writer.WriteValue((oValue as DateTime?).Value);
+								writer.WriteValue(oValue as DateTime?);
 								break;
 
 							case propertyMap.propertyType.Email:
 								writer.WritePropertyName("dataType");
 								writer.WriteValue("EMAIL");
 								writer.WritePropertyName("value");
-								writer.WriteValue(oValue.ToString());
+								writer.WriteValue(oValue?.ToString());
 								break;
 
 							case propertyMap.propertyType.Link:
 								writer.WritePropertyName("dataType");
 								writer.WriteValue("LINK");
 								writer.WritePropertyName("value");
-								writer.WriteValue(oValue.ToString());
+								writer.WriteValue(oValue?.ToString());
 								writer.WritePropertyName("linkLabel");
 								writer.WriteValue("Link");
 								break;
@@ -282,7 +282,7 @@ namespace HubspotIntegration.BusinessClasses
 								writer.WritePropertyName("dataType");
 								writer.WriteValue("CURRENCY");
 								writer.WritePropertyName("value");
-								writer.WriteValue(oValue.ToString());
+								writer.WriteValue(oValue?.ToString());
 								writer.WritePropertyName("currencyCode");
 								//exception - we need the base if it's null
 								var curr = LookupObjectType.GetPropertyDescriptorFromPropertyPath(propertyMap.CurrencyPropertyName)?.GetValue(baseObject) as Currency;

@@ -87,6 +87,17 @@ namespace Enterprise.Tests.Plugin.Entry
             Assert.Equal(new[] { "Order", "STRING", "SO-6" }, new[] { "label", "dataType", "value" }.Select(x => (string)results[0]["properties"][0][x]));
         }
 
+        [Fact]
+        public async Task CardRequest_ForARecordWithAnEmptyMappedProperty_GivesThatPropertyNoValue()
+        {
+            ObjectSpace.StoreObject(new CardOrder { ContactHubspotID = "501", Open = true });
+
+            var response = await Get(Card);
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal(JTokenType.Null, JObject.Parse(await response.Content.ReadAsStringAsync())["results"][0]["properties"][0]["value"].Type);
+        }
+
         [Theory]
         [InlineData("other-key")]
         [InlineData(null)]
