@@ -188,6 +188,7 @@ namespace HubspotIntegration.BusinessClasses
                     if(Subject.ParentCompany == null)
                     { // parent was removed - so remove the parent reference
                         Subject.LinkedParentCompanyObject = null;
+                        Subject.ParentCompanyId = null;
                     }
                     else
                     { // ensure that ObjectReference etc are correctly set when ParentCompany is manually set
