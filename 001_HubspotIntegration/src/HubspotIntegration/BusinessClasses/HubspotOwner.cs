@@ -75,6 +75,24 @@ namespace HubspotIntegration.BusinessClasses
 						this.Subject.FirstName = String.Empty;
 						this.Subject.LastName = String.Empty;
 					}
+					else if (Company.ActiveCompany.CRMOptions.ContactFullNameFormat == Company.crmOptions.contactFullNameFormatOptions.LastNameCommaFirstName)
+					{
+						// LastNameCommaFirstName gives "Lee,Ann": the part before the first comma is LastName,
+						// the rest is FirstName. A name with no comma goes wholly into LastName.
+						var value = this.Subject.FullName.Value;
+						var idx = value.IndexOf(',');
+
+						if (idx >= 0)
+						{
+							this.Subject.LastName = value.Substring(0, idx);
+							this.Subject.FirstName = value.Substring(idx + 1);
+						}
+						else
+						{
+							this.Subject.LastName = value;
+							this.Subject.FirstName = String.Empty;
+						}
+					}
 					else if (this.Subject.FullName.Value.Contains(" "))
 					{
 						// Splits at the first space only. "Ann Mary Lee" gives FirstName "Ann" and

@@ -62,6 +62,8 @@ namespace Enterprise.Tests.Plugin.Core
             Company.ActiveCompany.CRMOptions.ContactFullNameFormat = nameFormat.LastNameCommaFirstName;
             owner.LastName = "Lee";
             Assert.Equal(new[] { "Cher", "Lee", "Lee,Cher" }, new string[] { owner.FirstName, owner.LastName, owner.FullName });
+            owner.FullName = "Ray,Bob";
+            Assert.Equal(new[] { "Bob", "Ray" }, new string[] { owner.FirstName, owner.LastName });
         }
 
         [Fact]
