@@ -142,7 +142,7 @@ namespace HubspotIntegration.ProcessHandlers
 
                 // The final true asks for archived records only, so each returned id is treated as
                 // a deletion.
-                var response = api.GetCrmV3ObjectsObjectTypeGetPage(BaseFactory.GetObjectType(), 50, after, null, null, null, true);
+                var response = api.GetCrmV3ObjectsObjectTypeGetPage(BaseFactory.GetObjectEndpointType(), 50, after, null, null, null, true);
 
                 if (response.Paging?.Next != null)
                 {
