@@ -87,7 +87,7 @@ namespace HubspotIntegration.ProcessHandlers
                 }
                 // Only an all-digit id counts as an existing CRM record and is patched. Any other
                 // value is treated as never created, and a new record replaces it.
-                if(o.HubspotID.Value.All(Char.IsDigit))
+                if(!string.IsNullOrEmpty(o.HubspotID) && o.HubspotID.Value.All(Char.IsDigit))
                 {
                     Update(mapping, o, createRequest);
                 }
