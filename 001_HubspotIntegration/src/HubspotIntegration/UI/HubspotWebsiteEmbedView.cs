@@ -58,6 +58,7 @@ namespace HubspotIntegration.UI
             if (Company.ActiveCompany.SystemOptions.WebBrowserControl == Company.systemOptions.webBrowserControlOptions.MicrosoftEdge)
             {
                 webView2.NavigationStarting += HandleWebView2_NavigationStarting;
+                Disposed += (s, e) => webView2.NavigationStarting -= HandleWebView2_NavigationStarting;
             }
         }
 
