@@ -341,7 +341,10 @@ namespace Fenrorix.Helpers
                         return (string)data;
                     case JTokenType.Integer:
                         // Json.NET's int conversion overflows for integers outside the Int32
-                        // range.
+                        // range, so those are returned as long.
+                        object rawInteger = (data as JValue)?.Value;
+                        if (rawInteger is long longValue && (longValue > int.MaxValue || longValue < int.MinValue))
+                            return longValue;
                         return (int)data;
                     case JTokenType.Float:
                         return (double)data;
@@ -439,13 +442,20 @@ namespace Fenrorix.Helpers
                 return value;
             }
             StringBuilder validXml = new StringBuilder();
-            foreach (char c in value)
+            for (int i = 0; i < value.Length; i++)
             {
-                // IsXmlChar rejects each half of a surrogate pair, so characters outside the Basic
-                // Multilingual Plane, such as emoji, are dropped along with control characters.
+                char c = value[i];
+                // IsXmlChar rejects each half of a surrogate pair, so valid pairs are checked
+                // together and kept; control characters are dropped.
                 if (XmlConvert.IsXmlChar(c))
                 {
                     validXml.Append(c);
+                }
+                else if (i + 1 < value.Length && XmlConvert.IsXmlSurrogatePair(value[i + 1], c))
+                {
+                    validXml.Append(c);
+                    validXml.Append(value[i + 1]);
+                    i++;
                 }
             }
             return validXml.ToString();

@@ -30,9 +30,9 @@ namespace Enterprise.Tests.Plugin.Integration
             pipelines = new { deal = new[] { new { id = "sales", label = "Sales", stages = new[] { new { id = "won", label = "Won" } } } } },
             records = new
             {
-                // 51 live companies (two search pages of 50; the first two merged from 901 and 902)
-                // and one HubSpot has archived, id 1052.
-                company = Enumerable.Range(1, 51).Select(i => (object)new { properties = new { name = "Co" + i, industry = "RETAIL", hs_merged_object_ids = i <= 2 ? "90" + i : null } })
+                // 51 live companies (two search pages of 50; the first two merged from 901 and 902;
+                // the last named with an emoji) and one HubSpot has archived, id 1052.
+                company = Enumerable.Range(1, 51).Select(i => (object)new { properties = new { name = "Co" + i + (i == 51 ? " \U0001F680" : ""), industry = "RETAIL", hs_merged_object_ids = i <= 2 ? "90" + i : null } })
                     .Concat(new[] { new { properties = new { name = "Gone" }, archived = true } }),
                 // 1053: a deal with no close date; 1054 an inbound call; 1055 a task of high priority.
                 deal = new[] { new { properties = new { dealname = "Open deal" } } },
@@ -56,6 +56,7 @@ namespace Enterprise.Tests.Plugin.Integration
             var companies = ObjectSpace.RetrieveCollection<HubspotCompany>();
             Assert.Equal(51, companies.Count);
             Assert.Equal("RETAIL", (string)ObjectSpace.RetrieveObjectByKeyProperty<HubspotCompany>("1051").Details);
+            Assert.Equal("Co51 \U0001F680", (string)ObjectSpace.RetrieveObjectByKeyProperty<HubspotCompany>("1051").Name);
             Assert.Equal(new[] { "RETAIL", "SOFTWARE" }, ObjectSpace.RetrieveCollection<HubspotPropertyOption>().Select(x => (string)x.Value).OrderBy(x => x));
             Assert.True(mapping.LastScanned > DateTime.Now.AddMinutes(-1));
         }
