@@ -55,7 +55,7 @@ namespace Fenrorix.UI
 
             public override Presenter CreatePresenter(BaseObject subject, PresenterMode presenterMode)
             {
-                return new GenericWebObjectPresenter<modelT>(subject as modelT, PresenterMode.ReadWrite, _accentColor);
+                return new GenericWebObjectPresenter<modelT>(subject as modelT, presenterMode, _accentColor);
             }
         }
     }
