@@ -12,7 +12,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Core
 {
     /// <summary>
-    /// J16: the Hubspot object type converter, the contact e-mail validation and the pipeline stage
+    /// The Hubspot object type converter, the contact e-mail validation and the pipeline stage
     /// resolution, as the plug-in registers them.
     /// </summary>
     public class ConversionAndValidationTests : IDisposable

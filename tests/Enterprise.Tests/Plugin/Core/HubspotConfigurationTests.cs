@@ -8,7 +8,7 @@ using Server = HubSpotServer.HubSpotServer;
 namespace Enterprise.Tests.Plugin.Core
 {
     /// <summary>
-    /// J2: HubspotHelper.GetConfiguration resolves the base URL and credentials of the stored inbound
+    /// HubspotHelper.GetConfiguration resolves the base URL and credentials of the stored inbound
     /// configuration: a private app key, or a token from the relay (set by appSettings to the
     /// stand-in server), cached on the configuration.
     /// </summary>

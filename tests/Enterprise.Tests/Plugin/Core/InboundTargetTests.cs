@@ -12,7 +12,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Core
 {
     /// <summary>
-    /// J5: a Hubspot record stored as coming from Hubspot creates, updates, deletes or merges its ERP
+    /// A Hubspot record stored as coming from Hubspot creates, updates, deletes or merges its ERP
     /// target through the active inbound mappings (HubspotObject side effects, CreateOrUpdateTarget).
     /// </summary>
     public class InboundTargetTests

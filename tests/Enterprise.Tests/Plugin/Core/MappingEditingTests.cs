@@ -15,7 +15,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Core
 {
     /// <summary>
-    /// J8: editing inbound and outbound mappings: storing registers them with their hooks, and their
+    /// Editing inbound and outbound mappings: storing registers them with their hooks, and their
     /// validators, calculators, access rules and condition editor options apply.
     /// </summary>
     public class MappingEditingTests : IDisposable

@@ -8,7 +8,7 @@ using nameFormat = Intact.Evolution.ERP.BusinessClasses.Company.crmOptions.conta
 namespace Enterprise.Tests.Plugin.Core
 {
     /// <summary>
-    /// J15(b), J16, J17: the rules the Hubspot records keep themselves: one contact to an e-mail
+    /// The rules the Hubspot records keep themselves: one contact to an e-mail
     /// address, the name and link calculators, and an owner's link passed on to its user.
     /// </summary>
     public class MirrorRecordTests

@@ -15,7 +15,7 @@ using createNewOptions = HubspotIntegration.BusinessClasses.HubspotOutboundMappi
 namespace Enterprise.Tests.Plugin.Core
 {
     /// <summary>
-    /// J6: a change of an ERP record writes its Hubspot record through the active outbound mappings
+    /// A change of an ERP record writes its Hubspot record through the active outbound mappings
     /// (HubspotSideEffects, the handler's FindOrCreateMatchingObject), flagged as a local change.
     /// </summary>
     public class OutboundMirrorTests : IDisposable

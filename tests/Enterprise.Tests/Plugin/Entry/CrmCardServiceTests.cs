@@ -30,7 +30,7 @@ namespace Enterprise.Tests.Plugin.Entry
     }
 
     /// <summary>
-    /// J14: HubSpot's CRM card requests, passed on by the relay, served over loopback HTTP.
+    /// HubSpot's CRM card requests, passed on by the relay, served over loopback HTTP.
     /// </summary>
     public class CrmCardServiceTests : IDisposable
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Entry
 {
     /// <summary>
-    /// Issue 5: the start. The example runs as its own process, so the entry assembly is the example's.
+    /// The start. The example runs as its own process, so the entry assembly is the example's.
     /// </summary>
     public class PluginHostTests
     {

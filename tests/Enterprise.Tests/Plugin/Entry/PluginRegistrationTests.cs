@@ -18,7 +18,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Entry
 {
     /// <summary>
-    /// J1: the plug-in's registration steps behind the licence gate join it to the host.
+    /// The plug-in's registration steps behind the licence gate join it to the host.
     /// </summary>
     public class PluginRegistrationTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Integration
 {
     /// <summary>
-    /// J4: a received sync object, once stored, applies itself to the mirror record (creation side
+    /// A received sync object, once stored, applies itself to the mirror record (creation side
     /// effect): add or update from its XML, associations looked up on HubSpot, or delete.
     /// </summary>
     public class InboundMessageTests : IntegrationTest

@@ -12,7 +12,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Integration
 {
     /// <summary>
-    /// J3: the scheduled receive task runs the inbound adapter, whose channel runs each mapping's
+    /// The scheduled receive task runs the inbound adapter, whose channel runs each mapping's
     /// handler against HubSpot; the messages it returns are stored as sync objects.
     /// </summary>
     public class InboundSyncTests : IntegrationTest

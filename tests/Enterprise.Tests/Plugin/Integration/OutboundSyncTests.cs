@@ -12,7 +12,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.Integration
 {
     /// <summary>
-    /// J7: a mirror changed locally (flag off, as stage 1 leaves it) is queued on the outbound task
+    /// A mirror changed locally (flag off, as a local edit leaves it) is queued on the outbound task
     /// with its transaction; processing the queue sends it through the outbound adapter to HubSpot.
     /// </summary>
     public class OutboundSyncTests : IntegrationTest

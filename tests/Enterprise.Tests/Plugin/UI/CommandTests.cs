@@ -12,7 +12,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.UI
 {
     /// <summary>
-    /// J9-J13 and UI 1.10-1.12: the list commands, the linked-object and embed-address properties,
+    /// The list commands, the linked-object and embed-address properties,
     /// and the embedded HubSpot page (computed and handed to the view; WebView2 itself needs
     /// Windows and Edge, so no page is loaded here).
     /// </summary>

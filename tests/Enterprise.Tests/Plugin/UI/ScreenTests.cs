@@ -15,7 +15,7 @@ using Xunit;
 namespace Enterprise.Tests.Plugin.UI
 {
     /// <summary>
-    /// UI 1.1-1.9: the module menu, the record and mapping lists, the editors and their lookups.
+    /// The module menu, the record and mapping lists, the editors and their lookups.
     /// </summary>
     public class ScreenTests : UiTest
     {
