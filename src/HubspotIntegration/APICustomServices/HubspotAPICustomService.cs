@@ -79,27 +79,27 @@ namespace HubspotIntegration.APICustomServices
             // The configuration's own filter, when present, is ANDed with the link to the
             // associated record; without one, every record linked by the HubSpot ID property
             // qualifies.
-            AndCondition statusCondition = new AndCondition();
+            AndCondition relatedObjectsCondition = new AndCondition();
             if (!ReferenceEquals(config.Condition, null))
             {
-                statusCondition.Add(config.Condition);
+                relatedObjectsCondition.Add(config.Condition);
             }
             // The lookup type is joined through the property named in the configuration, matched
             // against the HubSpot ID of the record just found rather than the query value.
-            statusCondition.Add(new EqualValueCondition<DocumentNumber>((StringValue)config.HubspotObjectIDProperty, associatedObj.HubspotID));
+            relatedObjectsCondition.Add(new EqualValueCondition<DocumentNumber>((StringValue)config.HubspotObjectIDProperty, associatedObj.HubspotID));
 
-            OrderCriteria condition = null;
+            OrderCriteria orderCriteria = null;
 
             // Order is applied only when a sort property is set; any direction other than
             // ascending sorts descending.
             if (!string.IsNullOrEmpty((StringValue)config.SortProperty))
             {
-                condition = new OrderCriteria((StringValue)config.SortProperty, config.SortDirection == System.ComponentModel.ListSortDirection.Ascending ? KeyOrder.Ascending : KeyOrder.Descending);
+                orderCriteria = new OrderCriteria((StringValue)config.SortProperty, config.SortDirection == System.ComponentModel.ListSortDirection.Ascending ? KeyOrder.Ascending : KeyOrder.Descending);
             }
 
             // All matching records are loaded and materialised here; the five-item cap is applied
             // only while writing JSON.
-            var relatedObjects = ObjectSpace.RetrieveCollection(config.LookupObjectType, statusCondition, condition).OfType<BaseObject>().ToList();
+            var relatedObjects = ObjectSpace.RetrieveCollection(config.LookupObjectType, relatedObjectsCondition, orderCriteria).OfType<BaseObject>().ToList();
 
             int pageSize = 5;
             using (StringWriter textWriter = new StringWriter())

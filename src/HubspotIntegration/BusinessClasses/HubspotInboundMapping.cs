@@ -97,14 +97,14 @@ namespace HubspotIntegration.BusinessClasses
 				{
 					// Builds the closed generic for this process class, for example process class
 					// X gives HubspotLinkedObjectPropertyDescriptor<X>.
-					var makeme = typeof(HubspotIntegration.BusinessModels.HubspotLinkedObjectPropertyDescriptor<>);
-					Type genericType = makeme.MakeGenericType(processClass);
+					var openGenericType = typeof(HubspotIntegration.BusinessModels.HubspotLinkedObjectPropertyDescriptor<>);
+					Type genericType = openGenericType.MakeGenericType(processClass);
 					var descriptor = Activator.CreateInstance(genericType) as PropertyDescriptor;
 
 					CustomPropertyDescriptorFactory.RegisterDescriptor(mapping.TargetType, descriptor);
 
-					makeme = typeof(HubspotIntegration.BusinessModels.HubspotLinkedObjectPropertyDescriptor<>.columnMapFactory);
-					genericType = makeme.MakeGenericType(processClass);
+					openGenericType = typeof(HubspotIntegration.BusinessModels.HubspotLinkedObjectPropertyDescriptor<>.columnMapFactory);
+					genericType = openGenericType.MakeGenericType(processClass);
 					// Matched on the exact runtime type, so each process class gets at most one
 					// column map factory per target. Several mappings with the same target and
 					// handler, or re-registration from Update, therefore do not stack factories.

@@ -308,11 +308,11 @@ namespace HubspotIntegration.BusinessClasses
 					
 					if(owner != null)
 					{
-						var back = owner.ProcessHandler?.GetBusinessClassType();
+						var businessClassType = owner.ProcessHandler?.GetBusinessClassType();
 
-						if(back != null && (StringValue) this.HarmoniqProperty != null)
+						if(businessClassType != null && (StringValue) this.HarmoniqProperty != null)
 						{
-							return TypeFunctions.GetPropertyTypeFromTypeDescriptor(back, (StringValue) this.HarmoniqProperty);
+							return TypeFunctions.GetPropertyTypeFromTypeDescriptor(businessClassType, (StringValue) this.HarmoniqProperty);
 						}
 					}
 					
@@ -345,7 +345,7 @@ namespace HubspotIntegration.BusinessClasses
 			/// empty text both come back as null, so callers cannot tell them apart. The text has
 			/// characters invalid in XML removed.
 			/// </summary>
-			public object GetValue(object subject0)
+			public object GetValue(object subject)
 			{
 				object retVal = null;
 
@@ -358,7 +358,7 @@ namespace HubspotIntegration.BusinessClasses
 						case HubspotInboundMapping.items.propertyType.PropertyMapping:
 							// TryGetProperty leaves retVal null when the subject lacks the
 							// property, instead of throwing.
-							HubspotHelper.TryGetProperty(subject0, HubspotProperty?.Name, out retVal);
+							HubspotHelper.TryGetProperty(subject, HubspotProperty?.Name, out retVal);
 							break;
 						case HubspotInboundMapping.items.propertyType.Constant:
 							// The word NULL in any casing, for example "null", makes the constant
@@ -369,7 +369,7 @@ namespace HubspotIntegration.BusinessClasses
 						case HubspotInboundMapping.items.propertyType.Calculation:
 							// The result is turned to text below, so an object from a calculation
 							// reaches the caller as its ToString text.
-							retVal = ExpressionEvaluator.EvaluateExpression(Calculation, subject0);
+							retVal = ExpressionEvaluator.EvaluateExpression(Calculation, subject);
 							break;
 						default:
 							break;
@@ -500,8 +500,8 @@ namespace HubspotIntegration.BusinessClasses
 							//unclear why DateTime.MinValue would get set (value looks like DateTime and isn't null)
 							if (value is DateTime)
 							{
-								DateTime dtmeme = ((DateTime) value);
-								p.SetValue(target, dtmeme);
+								DateTime dateValue = ((DateTime) value);
+								p.SetValue(target, dateValue);
 								isSet = true;
 							}
 							else
@@ -530,11 +530,11 @@ namespace HubspotIntegration.BusinessClasses
 									}
 									else
 									{
-										DateTime dtmThisChanged;
+										DateTime parsedDate;
 										// Text that does not parse leaves DateTime.MinValue, which
 										// is still written and reported as set.
-										DateTime.TryParse(value?.ToString(), out dtmThisChanged);
-										p.SetValue(target, dtmThisChanged);
+										DateTime.TryParse(value?.ToString(), out parsedDate);
+										p.SetValue(target, parsedDate);
 										isSet = true;
 									}
 								}

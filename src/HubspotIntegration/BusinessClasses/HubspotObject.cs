@@ -62,21 +62,21 @@ namespace HubspotIntegration.BusinessClasses
             TypeInfo info = TypeInfo.GetInfo(this.GetType());
             if (info.HasDescriptiveProperty)
             {
-                object temp;
+                object descriptiveValue;
                 // Persistable properties are read through the object's own indexer, and other
                 // properties through TypeDescriptor. A null value falls back to the base ToString.
                 if (this[info.DescriptivePropertyName].Info.IsPersistable)
                 {
-                    temp = this[info.DescriptivePropertyName];
+                    descriptiveValue = this[info.DescriptivePropertyName];
                 }
                 else
                 {
-                    temp = TypeDescriptor.GetProperties(this)[info.DescriptivePropertyName].GetValue(this);
+                    descriptiveValue = TypeDescriptor.GetProperties(this)[info.DescriptivePropertyName].GetValue(this);
                 }
 
-                if (temp != null)
+                if (descriptiveValue != null)
                 {
-                    return temp.ToString();
+                    return descriptiveValue.ToString();
                 }
             }
 

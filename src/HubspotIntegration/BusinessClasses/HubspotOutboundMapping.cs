@@ -72,7 +72,7 @@ namespace HubspotIntegration.BusinessClasses
             {
                 // This may be null or empty. The smart part is then skipped, but the value is
                 // still passed as it is to the embed website descriptor below.
-                var tableName = HubspotHelper.GetObjectTypeID(mapping.ProcessHandler.GetObjectType(), true);
+                var objectTypeId = HubspotHelper.GetObjectTypeID(mapping.ProcessHandler.GetObjectType(), true);
                 if (registeredTypes.Contains(mapping.SourceType) == false)
                 {
                     registeredTypes.Add(mapping.SourceType);
@@ -97,14 +97,14 @@ namespace HubspotIntegration.BusinessClasses
 
                     CommandFactory.RegisterListCommandFactory(mapping.SourceType, listCommandFactory);
 
-                    if (String.IsNullOrEmpty(tableName) == false)
+                    if (String.IsNullOrEmpty(objectTypeId) == false)
                     {
                         // Object Smart Part
                         var objectSmartPartPresenterFactory =
                                 Activator.CreateInstance(typeof(HubspotObjectSmartPartPresenter<,>.factory)
                                                              .MakeGenericType(mapping.SourceType,
                                                                               mapping.ProcessHandler.GetBusinessClassType()),
-                                                         tableName) as ObjectSmartPartPresenterFactory;
+                                                         objectTypeId) as ObjectSmartPartPresenterFactory;
                         SmartPartFactory.RegisterObjectFactory(mapping.SourceType, objectSmartPartPresenterFactory);
                     }
                 }
@@ -149,7 +149,7 @@ namespace HubspotIntegration.BusinessClasses
                     propertyDescriptorType     = basePropertyDescriptorType.MakeGenericType(businessClassType);
 
                     attemptToRegister =
-                            Activator.CreateInstance(propertyDescriptorType, tableName) as
+                            Activator.CreateInstance(propertyDescriptorType, objectTypeId) as
                                 PropertyDescriptor;
 
                     CustomPropertyDescriptorFactory.RegisterDescriptor(mapping.SourceType, attemptToRegister);

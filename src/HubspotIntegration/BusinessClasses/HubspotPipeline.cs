@@ -156,8 +156,8 @@ namespace HubspotIntegration.BusinessClasses
 				public System.Collections.Generic.IList<itemT> ResolveKey<itemT>(object context, string key, KeyResolutionMethod keyResolutionMethod, Intact.Evolution.Framework.Core.ConditionClasses.ICondition condition)
 					where itemT : BaseObject, new()
 				{
-					if (context is IHubspotPipelineObject also && also.Pipeline != null)
-						return also.Pipeline.Stages.Where(x => x.HubspotID == key || x.Name == key).ToList() as System.Collections.Generic.IList<itemT>;
+					if (context is IHubspotPipelineObject pipelineObject && pipelineObject.Pipeline != null)
+						return pipelineObject.Pipeline.Stages.Where(x => x.HubspotID == key || x.Name == key).ToList() as System.Collections.Generic.IList<itemT>;
 
 					return ObjectSpace.RetrieveCollection<stage>(
 						new OrCondition(

@@ -195,13 +195,13 @@ namespace HubspotIntegration.BusinessClasses
                                     {
                                         try
                                         {
-                                            ErrorList le = new ErrorList();
+                                            ErrorList childErrors = new ErrorList();
                                             // Argument order must match SendToHubspot. The out
                                             // list is read back from index 3 after the call.
-                                            var parameters = new object[] { ob, transaction, auditAction, le, false, true, null };
+                                            var parameters = new object[] { ob, transaction, auditAction, childErrors, false, true, null };
                                             sendToHubspot.Invoke(null, parameters);
-                                            le = parameters[3] as ErrorList;
-                                            syncConditionErrors.Append(le);   // place any new errors into the output list
+                                            childErrors = parameters[3] as ErrorList;
+                                            syncConditionErrors.Append(childErrors);   // place any new errors into the output list
                                         }
                                         catch (Exception exc)
                                         {

@@ -168,10 +168,10 @@ namespace HubspotIntegration.BusinessClasses
 			HubspotInboundMapping mapping = null;
 			HubspotInboundProcessHandler inboundProcessHandler = null;
 			
-			ulong main_id;
+			ulong mappingID;
 			// InboundMappingID must parse as a ulong and resolve to a HubspotInboundMapping. If it
 			// doesn't, mapping stays null and the entry is stored without touching any record.
-			if (!String.IsNullOrEmpty(args.Subject?.InboundMappingID) && ulong.TryParse(args.Subject?.InboundMappingID, out main_id) && ObjectSpace.GetActiveStore().RetrieveObject(new ObjectID(main_id)) is HubspotInboundMapping hubspotMapping)
+			if (!String.IsNullOrEmpty(args.Subject?.InboundMappingID) && ulong.TryParse(args.Subject?.InboundMappingID, out mappingID) && ObjectSpace.GetActiveStore().RetrieveObject(new ObjectID(mappingID)) is HubspotInboundMapping hubspotMapping)
 			{
 				mapping = hubspotMapping;
 				inboundProcessHandler = hubspotMapping.ProcessHandler?.Create();

@@ -81,29 +81,29 @@ namespace HubspotIntegration.BusinessModels
                     
                     if (mapping != null)
                     {
-                        IHubspotObject revit_item = null;
-                        bool looping = false;
+                        IHubspotObject hubspotObject = null;
+                        bool cancelled = false;
 
                         // Loops only while the user keeps asking to pick a different record;
                         // cancelling the picker or declining the relink prompt ends it.
-                        while (revit_item == null && !looping)
+                        while (hubspotObject == null && !cancelled)
                         {
-                            revit_item = HubspotHelper.ChooseItemFromListForType(selectedType) as IHubspotObject;
-                            if (revit_item == null)
+                            hubspotObject = HubspotHelper.ChooseItemFromListForType(selectedType) as IHubspotObject;
+                            if (hubspotObject == null)
                             {
-                                looping = true;
+                                cancelled = true;
                             }
-                            else if (revit_item.LinkedObject?.Subject != null)
+                            else if (hubspotObject.LinkedObject?.Subject != null)
                             {
                                 // Answering yes clears the pick and reopens the list; answering no
                                 // ends without changing the existing link.
-                                if (!SimpleMessagePresenterFactory.GetConfirmation("This {0} is already linked to {1} ({2}). Would you like to choose a different {0}", StringFunctions.CreateBusinessClassDisplayName(selectedType), StringFunctions.CreateBusinessClassDisplayName(revit_item.LinkedObject.Subject.GetType()), revit_item.LinkedObject.Subject))
+                                if (!SimpleMessagePresenterFactory.GetConfirmation("This {0} is already linked to {1} ({2}). Would you like to choose a different {0}", StringFunctions.CreateBusinessClassDisplayName(selectedType), StringFunctions.CreateBusinessClassDisplayName(hubspotObject.LinkedObject.Subject.GetType()), hubspotObject.LinkedObject.Subject))
                                 {
-                                    looping = true;
+                                    cancelled = true;
                                 }
                                 else
                                 {
-                                    revit_item = null;
+                                    hubspotObject = null;
                                 }
                             }
                             else
@@ -128,7 +128,7 @@ namespace HubspotIntegration.BusinessModels
 
                                 // The link is set before the copy so CreateOrUpdateTarget writes
                                 // into this new object.
-                                revit_item.LinkedObject = new_target;
+                                hubspotObject.LinkedObject = new_target;
 
                                 // The template is applied first, so fields copied from Hubspot
                                 // overwrite template defaults.
@@ -137,10 +137,10 @@ namespace HubspotIntegration.BusinessModels
                                     ObjectTemplateManager.InitialiseItemFromTemplate(new_target, mapping.NewItemTemplate);
                                 }
 
-                                revit_item.CreateOrUpdateTarget(mapping, null, Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.Insert);
+                                hubspotObject.CreateOrUpdateTarget(mapping, null, Intact.Evolution.ERP.BusinessClasses.Enums.AuditActionType.Insert);
                                 // Lets the embed property descriptor find the Hubspot record while
                                 // the new object is not yet persistent and has no stored link.
-                                new_target.SetCacheValue(PreLinkedObject, revit_item);
+                                new_target.SetCacheValue(PreLinkedObject, hubspotObject);
 
                                 // Composite items save with their parent, so they open in child
                                 // mode rather than as a standalone modal.
@@ -177,11 +177,11 @@ namespace HubspotIntegration.BusinessModels
                                 // edit stores the Hubspot record with its new link.
                                 if (new_target.LastEditWasCancelled())
                                 {
-                                    revit_item.LinkedObject = null;
+                                    hubspotObject.LinkedObject = null;
                                 }
                                 else
                                 {
-                                    ObjectSpace.StoreObject(revit_item.GetType(), revit_item as BaseObject);
+                                    ObjectSpace.StoreObject(hubspotObject.GetType(), hubspotObject as BaseObject);
                                 }
                             }
                         }

@@ -144,16 +144,16 @@ namespace HubspotIntegration.BusinessModels
                     if (mapping != null)
                     {
                         BaseObject target = null;
-                        bool looping = false;
+                        bool cancelled = false;
 
-                        while (target == null && !looping)
+                        while (target == null && !cancelled)
                         {
-                            // The loop runs at most once: a chosen target ends it, and a cancelled
-                            // picker sets looping.
+                            // The loop runs at most once: a chosen target ends it, and so does
+                            // cancelling the picker.
                             target = HubspotHelper.ChooseItemFromListForType(selectedType);
                             if (target == null)
                             {
-                                looping = true;
+                                cancelled = true;
                             }
                             else
                             {
