@@ -67,12 +67,12 @@ namespace HubspotIntegration.IntegrationServices
         /// </summary>
         public static void SyncUpdates(IntegrationServicesInboundHubspotConfiguration config, Intact.Evolution.Framework.Core.IRecordStatusInformationOperation operation, ReceiveTransportChannelOperationResult result)
         {
-            SessionHelper.SetAction<int>((Intact.Evolution.Framework.CoreClasses.BaseObject)null, "HDIF_Skips", SessionHelper.GetAction<int>((Intact.Evolution.Framework.CoreClasses.BaseObject)null, "HDIF_Skips") + 1);
+            SessionHelper.SetAction<int>(null, "HDIF_Skips", SessionHelper.GetAction<int>(null, "HDIF_Skips") + 1);
             bool skipStaticDataSync = true;
-            if (SessionHelper.GetAction<int>((Intact.Evolution.Framework.CoreClasses.BaseObject)null, "HDIF_Skips") > config.StaticDataSyncSkips)
+            if (SessionHelper.GetAction<int>(null, "HDIF_Skips") > config.StaticDataSyncSkips)
             {
                 skipStaticDataSync = false;
-                SessionHelper.SetAction<int>((Intact.Evolution.Framework.CoreClasses.BaseObject)null, "HDIF_Skips", 0);
+                SessionHelper.SetAction<int>(null, "HDIF_Skips", 0);
             }
 
             // Mappings run in ascending SyncOrder. Any mapping exception is rethrown, which ends

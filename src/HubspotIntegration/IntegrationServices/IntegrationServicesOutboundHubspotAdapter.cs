@@ -156,8 +156,7 @@ namespace HubspotIntegration.IntegrationServices
             var syncHandler = mapping.ProcessHandler?.Create();
             if (syncHandler != null)
             {
-                var result = syncHandler.Create(mapping, subject);
-                if (result)
+                if (syncHandler.Create(mapping, subject))
                     syncHandler.UpdateAssociations(mapping, subject);
             }
         }
@@ -170,8 +169,7 @@ namespace HubspotIntegration.IntegrationServices
             var syncHandler = mapping.ProcessHandler?.Create();
             if (syncHandler != null)
             {
-                var result = syncHandler.Update(mapping, subject);
-                if (result)
+                if (syncHandler.Update(mapping, subject))
                     syncHandler.UpdateAssociations(mapping, subject);
             }
         }

@@ -244,23 +244,23 @@ namespace HubspotIntegration.ProcessHandlers
             //if the object hasn't been persisted in Peltaria, then we need to create a sync record
             if (!targetObject.IsPersistent() || targetObject.IsModified())
             {
-                var hubspotObject = new HubspotSyncObject();
-                hubspotObject.HubspotID = peltariaHubspotId;
-                hubspotObject.Action = targetObject.IsPersistent() ? AuditActionType.Update : AuditActionType.Add;
-                hubspotObject.ObjectType = typeof(typeT);
-                hubspotObject.InboundMappingID = mapping._ID.ToString();
+                var syncObject = new HubspotSyncObject();
+                syncObject.HubspotID = peltariaHubspotId;
+                syncObject.Action = targetObject.IsPersistent() ? AuditActionType.Update : AuditActionType.Add;
+                syncObject.ObjectType = typeof(typeT);
+                syncObject.InboundMappingID = mapping._ID.ToString();
                 //Serialize the object to XML, so the A Notification Channel can pick it up
-                hubspotObject.Item = XMLSerialisationFactory.SerialiseToXML(targetObject, schemaDefinition: schemaDefinition);
+                syncObject.Item = XMLSerialisationFactory.SerialiseToXML(targetObject, schemaDefinition: schemaDefinition);
                 // check if the object meets the criteria to be synced
                 if (mapping.SyncCondition != null &&
                     !ConditionEvaluator.Evaluate(targetObject, mapping.SyncCondition))
                 {
-                    hubspotObject.Message = "Target did not meet condition, will not be saved";
+                    syncObject.Message = "Target did not meet condition, will not be saved";
                 }
 
                 try
                 {
-                    var xmlString = XMLSerialisationFactory.SerialiseToXML(hubspotObject, string.Empty, true, "IntegrationService", XmlSchemaDefinition.generationMethodOptions.IncludeAllDefaultSerialisationPropertiesExceptDoNotSerialiseAttribute);
+                    var xmlString = XMLSerialisationFactory.SerialiseToXML(syncObject, string.Empty, true, "IntegrationService", XmlSchemaDefinition.generationMethodOptions.IncludeAllDefaultSerialisationPropertiesExceptDoNotSerialiseAttribute);
                     result.Data.Add(new ReceiveChannelDataInfo { FileContent = xmlString });
                 }
                 catch (Exception e)
@@ -334,24 +334,24 @@ namespace HubspotIntegration.ProcessHandlers
                         andCondition.Add(new EqualValueCondition<ShortDescription>("ObjectType", objectType));
                         andCondition.Add(new EqualValueCondition<ShortDescription>("PropertyName", hubspotProperty.Name));
 
-                        var portalOptions = ObjectSpace.RetrieveCollection<HubspotPropertyOption>(andCondition);
+                        var peltariaOptions = ObjectSpace.RetrieveCollection<HubspotPropertyOption>(andCondition);
 
 
                         foreach (var option in hubspotProperty.Options)
                         {
                             // Options are matched on Value. A changed value in the CRM therefore
                             // shows up as a new option plus a deletion of the old one.
-                            var portalOption = portalOptions.FirstOrDefault(x => x.Value == option.Value);
-                            if (portalOption != null)
+                            var peltariaOption = peltariaOptions.FirstOrDefault(x => x.Value == option.Value);
+                            if (peltariaOption != null)
                             {
                                 //If we matched one, update it
-                                portalOption.Label = option.Label;
-                                portalOption.Description = option.Description;
-                                portalOption.Value = option.Value;
+                                peltariaOption.Label = option.Label;
+                                peltariaOption.Description = option.Description;
+                                peltariaOption.Value = option.Value;
                                 // Store only on a real change, to avoid needless writes on every
                                 // sync.
-                                if (portalOption.IsModified())
-                                    ObjectSpace.StoreObject(portalOption);
+                                if (peltariaOption.IsModified())
+                                    ObjectSpace.StoreObject(peltariaOption);
                             }
                             else
                             {
@@ -361,11 +361,11 @@ namespace HubspotIntegration.ProcessHandlers
                         }
 
                         //Remove any options that didn't match up with portal options
-                        foreach (var portalOption in portalOptions)
+                        foreach (var peltariaOption in peltariaOptions)
                         {
-                            if (!hubspotProperty.Options.Any(option => option.Value == portalOption.Value))
+                            if (!hubspotProperty.Options.Any(option => option.Value == peltariaOption.Value))
                             {
-                                ObjectSpace.DeleteObject(portalOption);
+                                ObjectSpace.DeleteObject(peltariaOption);
                             }
                         }
                     }

@@ -30,13 +30,13 @@ namespace HubspotIntegration.ProcessHandlers
         {
             operation.SetCurrentMessage("Syncing Owners");
             var localOwners = ObjectSpace.RetrieveCollection<HubspotOwner>();
-            var ownersBasicApi = new OwnersApi(HubspotHelper.GetConfiguration());
+            var ownersApi = new OwnersApi(HubspotHelper.GetConfiguration());
             // An empty cursor is sent as null so that the first request asks for the first page.
             var after = string.Empty;
             var more = true;
             while (more)
             {
-                var response = ownersBasicApi.GetCrmV3OwnersGetPage(null, string.IsNullOrEmpty(after) ? null : after);
+                var response = ownersApi.GetCrmV3OwnersGetPage(null, string.IsNullOrEmpty(after) ? null : after);
                 // The loop ends only when the response carries no next-page cursor, so each page
                 // is read exactly once.
                 if (response.Paging?.Next != null)

@@ -193,11 +193,10 @@ namespace HubspotIntegration.ProcessHandlers
 						// The property is looked up by name on the target object; a name the
 						// target type does not expose returns null and the item is silently
 						// ignored.
-						var hubspotValue = TypeDescriptor.GetProperties(hubspotObject)[item.HarmoniqProperty];
-						if (hubspotValue != null)
+						var hubspotProperty = TypeDescriptor.GetProperties(hubspotObject)[item.HarmoniqProperty];
+						if (hubspotProperty != null)
 						{
-							var value = item.GetValue(baseObject);
-							hubspotValue.SetValue(hubspotObject, value);
+							hubspotProperty.SetValue(hubspotObject, item.GetValue(baseObject));
 						}
 					}
 				}
@@ -274,13 +273,13 @@ namespace HubspotIntegration.ProcessHandlers
 								{
 									if (!string.IsNullOrEmpty(item.SourceProperty))
 									{
-										var itemValue = TypeDescriptor.GetProperties(baseObject)[item.SourceProperty];
-										if (itemValue != null)
+										var sourceProperty = TypeDescriptor.GetProperties(baseObject)[item.SourceProperty];
+										if (sourceProperty != null)
 										{
 											// Parameters are keyed by the source property's
 											// display name, so the match condition has to refer to
 											// them by that display name.
-											linkCondition.AddParameterValue(item.SourceProperty.DisplayName, itemValue.GetValue(baseObject));
+											linkCondition.AddParameterValue(item.SourceProperty.DisplayName, sourceProperty.GetValue(baseObject));
 										}
 									}
 								}

@@ -122,20 +122,20 @@ namespace HubspotIntegration.ProcessHandlers
                         // must match the CRM's type name.
                         var from = BaseFactory.GetObjectType();
                         var to = item.AssociationMapping.ProcessHandler.GetObjectType();
-                        var cachedValue = HubspotHelper.TryGetAssociationValue(item, baseObject) as IHubspotObject;
+                        var mappedTarget = HubspotHelper.TryGetAssociationValue(item, baseObject) as IHubspotObject;
                         //First get existing associations and either delete or replace existing associations.
                         var response = associationsApi.GetCrmV3ObjectsObjectTypeObjectIdAssociationsToObjectTypeGetAll(BaseFactory.GetObjectType(), o.HubspotID, item.AssociationMapping.ProcessHandler.GetObjectType());
                         var more = true;
-                        var replaceApplied = false;
+                        var alreadyAssociated = false;
                         while (more)
                         {
                             foreach (var association in response.Results)
                             {
                                 // A link to the currently mapped target is kept rather than
                                 // deleted and recreated, even when replacing is switched on.
-                                if ((cachedValue != null) && (cachedValue.HubspotID == association.Id))
+                                if ((mappedTarget != null) && (mappedTarget.HubspotID == association.Id))
                                 {
-                                    replaceApplied = true; //the association already exists, so no new one is needed
+                                    alreadyAssociated = true; //the association already exists, so no new one is needed
                                 }
                                 else if (item.ReplaceExistingAssociations)
                                 {
@@ -163,9 +163,9 @@ namespace HubspotIntegration.ProcessHandlers
                         // A new link is made only when the mapped target was not found among the
                         // existing links. A null target leaves the object with no link of this
                         // type.
-                        if (!replaceApplied && cachedValue != null)
+                        if (!alreadyAssociated && mappedTarget != null)
                         {
-                            associationsApi.PutCrmV3ObjectsObjectTypeObjectIdAssociationsToObjectTypeToObjectIdAssociationTypeCreate(from, o.HubspotID, to, cachedValue.HubspotID, item.AssociationType.DisplayName);
+                            associationsApi.PutCrmV3ObjectsObjectTypeObjectIdAssociationsToObjectTypeToObjectIdAssociationTypeCreate(from, o.HubspotID, to, mappedTarget.HubspotID, item.AssociationType.DisplayName);
                         }                       
                     }
                 }
@@ -176,28 +176,28 @@ namespace HubspotIntegration.ProcessHandlers
             return false;
         }
 
-        private void Create(HubspotOutboundMapping mapping, typeT type, ObjectsSimplePublicObjectInput createRequest)
+        private void Create(HubspotOutboundMapping mapping, typeT hubspotObject, ObjectsSimplePublicObjectInput createRequest)
         {
-            var request = new HubSpot.NET.Api.BasicApi(HubspotHelper.GetConfiguration());
-            var createResponse = request.PostCrmV3ObjectsObjectTypeCreate(BaseFactory.GetObjectType(), createRequest);
+            var api = new HubSpot.NET.Api.BasicApi(HubspotHelper.GetConfiguration());
+            var createResponse = api.PostCrmV3ObjectsObjectTypeCreate(BaseFactory.GetObjectType(), createRequest);
             // The id the CRM assigns is written back to the object, and later updates, deletes and
             // links depend on it.
-            type.HubspotID = createResponse.Id.ToString();
+            hubspotObject.HubspotID = createResponse.Id.ToString();
         }
 
         private void Delete(HubspotOutboundMapping mapping, string id)
         {
-            var request = new HubSpot.NET.Api.BasicApi(HubspotHelper.GetConfiguration());
-            request.DeleteCrmV3ObjectsObjectTypeObjectIdArchive(BaseFactory.GetObjectType(), id);
+            var api = new HubSpot.NET.Api.BasicApi(HubspotHelper.GetConfiguration());
+            api.DeleteCrmV3ObjectsObjectTypeObjectIdArchive(BaseFactory.GetObjectType(), id);
         }
 
-        private void Update(HubspotOutboundMapping mapping, typeT type, ObjectsSimplePublicObjectInput createRequest)
+        private void Update(HubspotOutboundMapping mapping, typeT hubspotObject, ObjectsSimplePublicObjectInput updateRequest)
         {
-            var request = new HubSpot.NET.Api.BasicApi(HubspotHelper.GetConfiguration());
-            var createResponse = request.PatchCrmV3ObjectsObjectTypeObjectIdUpdate(BaseFactory.GetObjectType(), type.HubspotID, createRequest);
+            var api = new HubSpot.NET.Api.BasicApi(HubspotHelper.GetConfiguration());
+            var updateResponse = api.PatchCrmV3ObjectsObjectTypeObjectIdUpdate(BaseFactory.GetObjectType(), hubspotObject.HubspotID, updateRequest);
             // The id is reassigned from the response, so the object holds whatever id the CRM
             // reports after the patch.
-            type.HubspotID = createResponse.Id.ToString();
+            hubspotObject.HubspotID = updateResponse.Id.ToString();
         }
 
         [Serializable]

@@ -22,8 +22,7 @@ namespace HubspotIntegration.UI
         {
             if (visitor is IControlVisitor)
             {
-                var controlVisitor = visitor as IControlVisitor;
-                controlVisitor.VisitControl(this);
+                (visitor as IControlVisitor).VisitControl(this);
             }
 
             if (visitor is IComponentsVisitor && components != null)

@@ -123,7 +123,7 @@ namespace HubspotIntegration.UI
         {
             if (!(visitor is IControlVisitor))
                 return;
-            foreach (Control control in (Control.ControlCollection)Controls)
+            foreach (Control control in Controls)
                 ((IControlVisitor)visitor).VisitControl(control);
         }
     }
