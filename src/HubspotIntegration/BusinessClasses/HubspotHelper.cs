@@ -408,9 +408,7 @@ namespace HubspotIntegration.BusinessClasses
                 var genericTypeParameterDefinition = new Type[] { type };
 
                 //execute retrieveCollectionGenericMethod
-                var result = retrieveCollectionGenericMethod.MakeGenericMethod(genericTypeParameterDefinition).Invoke(null, new object[] { condition });
-
-                return result;
+                return retrieveCollectionGenericMethod.MakeGenericMethod(genericTypeParameterDefinition).Invoke(null, new object[] { condition });
             }
             finally
             {

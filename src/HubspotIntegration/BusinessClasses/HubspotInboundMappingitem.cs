@@ -401,8 +401,7 @@ namespace HubspotIntegration.BusinessClasses
 			public bool TrySetValue(BaseObject target, object value)
 			{
 				bool isSet = false;
-				NamedPropertiesCopyVisitor.nullHandling nullMode = this.NullHandling;
-				bool settingAsNull = nullMode == NamedPropertiesCopyVisitor.nullHandling.Overwrite ;
+				bool settingAsNull = this.NullHandling == NamedPropertiesCopyVisitor.nullHandling.Overwrite ;
 				
 				try
 				{

@@ -317,11 +317,11 @@ namespace HubspotIntegration.BusinessClasses
         {
             if (conditionPropertyName == nameof(SyncCondition))
             {
-                return (ObjectGraphOptions)ObjectGraphOptions.Standard;
+                return ObjectGraphOptions.Standard;
             }
             else
             {
-                var retVal = (ObjectGraphOptions)ObjectGraphOptions
+                var retVal = ObjectGraphOptions
                                                  .PersistentOrQueryable;
                 // Items without a SourceProperty are left out, since they would all share the bare
                 // name _Parameter_.

@@ -96,7 +96,7 @@ namespace HubspotIntegration.BusinessClasses
                 // The target goes only to mappings whose handler business class is the target's
                 // type or derives from it. Otherwise the mapping gets null.
                 var mappedTarget = targetObject?.GetType().IsAssignableFrom(mapping.ProcessHandler?.GetBusinessClassType()) == true
-                    ? targetObject as IHubspotObject
+                    ? targetObject
                     : null;
 
                 switch (auditAction)

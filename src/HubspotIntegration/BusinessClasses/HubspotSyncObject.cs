@@ -215,8 +215,7 @@ namespace HubspotIntegration.BusinessClasses
 			var itemData = XElement.Parse(args.Subject.Item);
 			storedObject = (BaseObject)((IXmlDataParser)parser).Parse(itemData, args.Subject.ObjectType);
 
-			var hubspotObjItem = (IHubspotObject)storedObject;
-			hubspotObjItem.CreatedOrUpdatedFromHubspot = true;
+			((IHubspotObject)storedObject).CreatedOrUpdatedFromHubspot = true;
 
 			// Property associations are only resolved when the mapping names a process handler.
 			if (inboundProcessHandler != null)

@@ -164,9 +164,7 @@ namespace HubspotIntegration.BusinessModels
                 conditions.Add(new EqualValueCondition<BaseObject>("LinkedObject", item));
             }
 
-            var conditionals = new OrCondition(conditions);
-
-            foreach (var item in ObjectSpace.RetrieveCollection<typeT>(conditionals, true))
+            foreach (var item in ObjectSpace.RetrieveCollection<typeT>(new OrCondition(conditions), true))
             {
                 if (item.LinkedObject?.Subject != null)
                 {
