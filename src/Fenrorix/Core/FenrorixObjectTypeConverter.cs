@@ -50,7 +50,7 @@ namespace Fenrorix.Core
           string value)
         {
             if (string.IsNullOrEmpty(value))
-                return (object)null;
+                return null;
             typeT result = default(typeT);
             // Properties are tried in declared order and the loop stops at the first one that
             // yields a result.
@@ -65,7 +65,7 @@ namespace Fenrorix.Core
                     result = list.Count == 1 ? list[0] : default(typeT);
                 }
             }
-            return (object)result;
+            return result;
         }
     }
 }

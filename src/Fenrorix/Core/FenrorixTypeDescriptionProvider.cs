@@ -15,7 +15,7 @@ namespace Fenrorix.Core
         /// <summary>
         /// Static in a generic class, so each closed typeT gets its own cached descriptor.
         /// </summary>
-        private static ICustomTypeDescriptor descriptor = (ICustomTypeDescriptor)null;
+        private static ICustomTypeDescriptor descriptor = null;
         /// <summary>
         /// Captured at construction; the cached descriptor wraps this provider's descriptor for
         /// typeT.
@@ -43,7 +43,7 @@ namespace Fenrorix.Core
             // Lazy creation without locking, so two threads may each build one; the last
             // assignment wins.
             if (FenrorixTypeDescriptionProvider<typeT>.descriptor == null)
-                FenrorixTypeDescriptionProvider<typeT>.descriptor = (ICustomTypeDescriptor)new FenrorixTypeDescriptor<typeT>(this.baseProvider.GetTypeDescriptor(typeof(typeT)));
+                FenrorixTypeDescriptionProvider<typeT>.descriptor = new FenrorixTypeDescriptor<typeT>(this.baseProvider.GetTypeDescriptor(typeof(typeT)));
             return FenrorixTypeDescriptionProvider<typeT>.descriptor;
         }
     }

@@ -18,7 +18,7 @@ namespace Fenrorix.Core
         {
             // One converter per descriptor instance, built once and returned on every GetConverter
             // call.
-            this.converter = (TypeConverter)new FenrorixObjectTypeConverter<typeT>();
+            this.converter = new FenrorixObjectTypeConverter<typeT>();
         }
 
         public override TypeConverter GetConverter() => this.converter;

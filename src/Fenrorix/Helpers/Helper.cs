@@ -382,8 +382,7 @@ namespace Fenrorix.Helpers
             // If the object is already a decimal - return it
             if (value is decimal)
             {
-                decimal result = (decimal)value;
-                return result;
+                return (decimal)value;
             }
 
             // If the object can already be converted to a decimal then do so
@@ -393,20 +392,20 @@ namespace Fenrorix.Helpers
             }
 
             // Try to convert the object to a number
-            string intValue = string.Empty;
+            string text = string.Empty;
             if (value is string)
             {
-                intValue = (string)value;
+                text = (string)value;
             }
             else
             {
-                intValue = value.ToString();
+                text = value.ToString();
             }
 
             decimal numberValue;
             // Parsing uses the current culture, so "1,234.5" gives 1234.5 under en-US. Anything
             // unparsable, such as a bool, yields 0, which cannot be told apart from a real zero.
-            if (!String.IsNullOrEmpty(intValue) && Decimal.TryParse(intValue, out numberValue))
+            if (!String.IsNullOrEmpty(text) && Decimal.TryParse(text, out numberValue))
             {
                 return numberValue;
             }

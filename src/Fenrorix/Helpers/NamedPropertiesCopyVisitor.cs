@@ -418,7 +418,7 @@ namespace Fenrorix.Helpers
                     {
                         if (sourceProperty.Value != null)
                         {
-                            object obj = (object)sourceProperty.Value;
+                            object obj = sourceProperty.Value;
                             typeT item = ((ICloneable)obj).Clone() as typeT;
                             // OnFinishCloning is called on the result of an 'as' cast, so a Clone
                             // that returns another type throws here.
@@ -541,9 +541,9 @@ namespace Fenrorix.Helpers
             // After setting, an empty result is repaired: owned single objects get a fresh
             // instance, other properties are cleared.
             bool isNull;
-            if (node is OwnedObjectProperty<typeT> ownerProperty)
+            if (node is OwnedObjectProperty<typeT> ownedProperty)
             {
-                isNull = ownerProperty.Value == null;
+                isNull = ownedProperty.Value == null;
             }
             else
             {

@@ -15,7 +15,7 @@ namespace Fenrorix.Helpers
         /// A static accessor, so the null-object store is shared by every caller that reaches this
         /// class.
         /// </summary>
-        private static IStateAccessor<ConcurrentDictionary<string, object>> sessionState = (IStateAccessor<ConcurrentDictionary<string, object>>)new StaticStateAccessor<ConcurrentDictionary<string, object>>();
+        private static IStateAccessor<ConcurrentDictionary<string, object>> sessionState = new StaticStateAccessor<ConcurrentDictionary<string, object>>();
 
         /// <summary>
         /// A missing key or a value of another type yields default(T), e.g. false for an unset
@@ -29,8 +29,7 @@ namespace Fenrorix.Helpers
                 object obj;
                 if (SessionHelper.sessionState.Current.TryGetValue(action, out obj) && obj is T)
                 {
-                    T t = (T)obj;
-                    return t;
+                    return (T)obj;
                 }
                 return default(T);
             }

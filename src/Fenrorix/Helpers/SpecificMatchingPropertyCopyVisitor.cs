@@ -121,14 +121,14 @@ namespace Fenrorix.Helpers
             {
                 if ((BaseObject)((Property<typeT>)sourceProperty).Value != (BaseObject)null)
                 {
-                    object obj = (object)((Property<typeT>)sourceProperty).Value;
+                    object obj = ((Property<typeT>)sourceProperty).Value;
                     // The clone is expected to be a typeT; OnFinishCloning runs on it before it is
                     // assigned.
-                    typeT sourceTypeT = ((ICloneable)obj).Clone() as typeT;
-                    sourceTypeT.OnFinishCloning();
+                    typeT item = ((ICloneable)obj).Clone() as typeT;
+                    item.OnFinishCloning();
                     if (obj != null)
                     {
-                        this.destinationObject.SetValue<typeT>(node.Name, sourceTypeT);
+                        this.destinationObject.SetValue<typeT>(node.Name, item);
                         return;
                     }
                 }
@@ -147,7 +147,7 @@ namespace Fenrorix.Helpers
                 // The nested visitor reuses the same name list, so listed names apply at every
                 // level of the object graph.
                 SpecificMatchingPropertyCopyVisitor visitor = new SpecificMatchingPropertyCopyVisitor((BaseObject)((Property<typeT>)sourceProperty).Value, (BaseObject)((Property<typeT>)node).Value, (IEnumerable<string>)this.propertiesToCopy);
-                ((IVisitable)(object)((Property<typeT>)node).Value).Accept((IVisitor)visitor);
+                ((IVisitable)((Property<typeT>)node).Value).Accept((IVisitor)visitor);
             }
         }
 
@@ -200,12 +200,12 @@ namespace Fenrorix.Helpers
             if (sourceProperty == null)
                 return;
             ((ManagedList<managerT, itemT>)(object)((Property<listT>)node).Value).Clear();
-            foreach (itemT obj1 in (IEnumerable<itemT>)(object)((Property<listT>)sourceProperty).Value)
+            foreach (itemT prop in (IEnumerable<itemT>)((Property<listT>)sourceProperty).Value)
             {
-                itemT obj2 = ((ICloneable)(object)obj1).Clone() as itemT;
+                itemT itemCopy = ((ICloneable)prop).Clone() as itemT;
                 // Items whose clone does not yield an itemT are dropped silently.
-                if ((BaseObject)obj2 != (BaseObject)null)
-                    ((ManagedList<managerT, itemT>)(object)((Property<listT>)node).Value).Add(obj2);
+                if ((BaseObject)itemCopy != (BaseObject)null)
+                    ((ManagedList<managerT, itemT>)(object)((Property<listT>)node).Value).Add(itemCopy);
             }
         }
     }

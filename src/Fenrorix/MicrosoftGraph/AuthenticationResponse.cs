@@ -26,12 +26,12 @@ namespace Fenrorix.MicrosoftGraph
         /// </summary>
         public override bool Success()
         {
-            bool response = base.Success();
+            bool success = base.Success();
             
-            if (response)
-                response = Result != null;
+            if (success)
+                success = Result != null;
 
-            return response;
+            return success;
         }
     }
 }

@@ -115,13 +115,13 @@ namespace Fenrorix.MicrosoftGraph
         /// </summary>
         public static bool NeedsAuthorisation(string acocuntId)
         {
-            var task = Task.Run<AuthenticationResponse>(() => 
+            var response = Task.Run<AuthenticationResponse>(() => 
             { 
                 return RetrieveToken(acocuntId , true); 
             })
             .Result;
 
-            return task == null;
+            return response == null;
         }
 
         /// <summary>

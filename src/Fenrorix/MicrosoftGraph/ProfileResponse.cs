@@ -37,8 +37,8 @@ namespace Fenrorix.MicrosoftGraph
             if (!String.IsNullOrEmpty(user.Mail))
                 this.eMails.Add(user.Mail);
 
-            var emails = user.ProxyAddresses;
-            if (emails != null && emails.Count() > 0)
+            var proxyAddresses = user.ProxyAddresses;
+            if (proxyAddresses != null && proxyAddresses.Count() > 0)
             {
                 foreach (var mail in user.ProxyAddresses)
                     this.eMails.Add(mail);
