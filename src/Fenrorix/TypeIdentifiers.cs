@@ -402,13 +402,13 @@ namespace Fenrorix
         public const uint SalesReceiptRunGroupBatchSendToGoCardlessActionInfo = 30501826;
         #endregion
 
-        #region 16976 - FBA Shipments
+        #region FBA Shipments
 
         public const uint DorraVelCompanySettingsExtension = 30501827;
 
         #endregion
 
-        #region 16953 Koerber Integration
+        #region Koerber Integration
         public const uint KoerberIntegrationCompanySettingsExtension = 30501828;
         public const uint KoerberInventoryReceipt = 30501829;
         public const uint KoerberInventoryReceiptItem = 30501830;
@@ -439,7 +439,7 @@ namespace Fenrorix
 
         public const uint WebDashboardLoginRecord = 30501848;
 
-        #region 221121 Web Portal Enhancements
+        #region Web Portal Enhancements
         public const uint SalesOrderWebExtension = 30501849;
         #endregion
 
@@ -454,7 +454,7 @@ namespace Fenrorix
         public const uint ExternalDocumentLinkStatus = 30501854;
         public const uint MimeTixMobileStockTakeItemUpdate = 30501855;
 
-        #region 236305 Numerik
+        #region Numerik
         public const uint NumerikOutboundMapping = 30501856;
         public const uint NumerikOutboundMappingTriggerProperty = 30501857;
         public const uint CompanyNumerikIntegrationExtension = 30501858;
@@ -464,13 +464,13 @@ namespace Fenrorix
         public const uint NumerikOutboundIntegrationServiceAdapterConfiguration = 30501863;
         #endregion
 
-        #region 236307 Customer Account Hierarchy
+        #region Customer Account Hierarchy
         public const uint ContactMultiAccountExtension = 30501864;
         public const uint ContactMultiAccountExtensionLinkedCustomer = 30501865;
         public const uint CustomerContactMultiAccountProvider = 30501866;
         #endregion
 
-        #region 004523 - Google Ads and Google Ads Enhanced Conversions
+        #region Google Ads and Google Ads Enhanced Conversions
         public const uint GoogleAdsCompanySettingsExtension = 30501867;
         public const uint IntegrationServicesOutboundGoogleAdsConversionAdapterConfiguration = 30501868;
 
@@ -480,7 +480,7 @@ namespace Fenrorix
 
         #endregion
 
-        #region 16953 Koerber Integration - part 2
+        #region Koerber Integration - part 2
         public const uint KoerberDeliveryAgentExtension = 30501872;
         public const uint KoerberDeliveryAgentServiceExtension = 30501873;
         #endregion
@@ -490,12 +490,12 @@ namespace Fenrorix
         public const uint KoerberShipment = 30501875;
         public const uint KoerberShipmentItem = 30501876;
 
-        #region 237036 Xtracta Match Document with Purchase Order
+        #region Xtracta Match Document with Purchase Order
         public const uint XtractaPurchaseDocumentTransactionMatchWorkflowStatus = 30501877;
         public const uint CustomDateRangePropertyDefinition = 30501878;
         #endregion
 
-        #region 004486 mBOM
+        #region mBOM
         public const uint ProductAssemblyRevisionRoutingInfo = 30501879;
         public const uint ProductAssemblyRevisionRoutingInfoOperations = 30501880;
         public const uint OperationCode = 30501881;
@@ -507,7 +507,7 @@ namespace Fenrorix
         public const uint ProductAssemblyRevisionRoutingInfoTemplateOperation = 30501887;
         #endregion
 
-        #region 244298 Rohlig Integration Extension
+        #region Rohlig Integration Extension
         public const uint IntegrationServicesInboundRohligAdapterConfiguration = 30501888;
         #endregion
 
@@ -516,7 +516,7 @@ namespace Fenrorix
         public const uint ProductionBreakdownPlanWorksOrderRoutingInfo = 30501891;
         public const uint ProductionBreakdownPlanWorksOrderRoutingInfoOperation = 30501892;
 
-        #region 238903 Chemical Distribution E-Commerce Website
+        #region Chemical Distribution E-Commerce Website
         public const uint ProductECommerceExtension = 30501893;
         public const uint WebCategory = 30501894;
         #endregion
@@ -588,7 +588,7 @@ namespace Fenrorix
         #endregion 
 
 
-        #region 16990 - Sweetspot Freight courier integration	
+        #region Sweetspot Freight courier integration	
 
         public const uint FreightIntegrationsWorkstationExtension = 30501939;
         #endregion	
@@ -609,7 +609,7 @@ namespace Fenrorix
         #endregion
 
         public const uint ReturnsAuthorisationReceiptLineComment = 30501951;
-        #region 16970 - Stock Transfers Inter Branch from Warehouse	
+        #region Stock Transfers Inter Branch from Warehouse	
         public const uint SalesPickingNoteTransfer = 30501952;
         #endregion	
 
@@ -636,7 +636,7 @@ namespace Fenrorix
         public const uint HubspotOwner = 30501964;
         #endregion	
 
-        #region 251824 - Twilio Integration	
+        #region Twilio Integration	
         public const uint TwilioAccount = 30501965;
         public const uint TwilioSmsAccount = 30501966;
         public const uint TwilioSmsMessage = 30501967;
@@ -671,7 +671,7 @@ namespace Fenrorix
         public const uint FreightIntegrationJobExtension = 30501989;
 
         /// <summary>
-        /// 243736 Freightways courier integration
+        /// Freightways courier integration
         /// </summary>
         public const uint FreightwaysFreightConfiguration = 30501990;
 
