@@ -222,8 +222,8 @@ namespace HubSpotServer
                 case "GET 2":
                     var archived = Flag(query["archived"]);
                     var names = query.GetValues("properties")?.SelectMany(x => x.Split(',')).Where(x => x.Length > 0).ToList();
-                    var page = store.Of(type).Where(x => x.Archived == archived).Select(x => RecordStore.ToJson(x, names)).ToList();
-                    return RecordStore.Page(page, Number(query["after"], 0), Number(query["limit"], seed.DefaultLimit ?? 10));
+                    var records = store.Of(type).Where(x => x.Archived == archived).Select(x => RecordStore.ToJson(x, names)).ToList();
+                    return RecordStore.Page(records, Number(query["after"], 0), Number(query["limit"], seed.DefaultLimit ?? 10));
                 case "POST 2":
                     status = 201;
                     return RecordStore.ToJson(store.Create(type, Properties(ReadBody(request))));
@@ -242,16 +242,16 @@ namespace HubSpotServer
                     var links = store.AssociationsOf(type, from.Id, seed.TypeKey(p[4]));
                     return RecordStore.Page(links, Number(query["after"], 0), Number(query["limit"], seed.DefaultLimit ?? 500));
                 case "PUT 7" when p[3] == "associations":
-                    var owner = store.Find(type, p[2]);
+                    var fromRecord = store.Find(type, p[2]);
                     var toType = seed.TypeKey(p[4]);
-                    store.Associate(type, owner.Id, toType, store.Find(toType, p[5]).Id, p[6]);
-                    var withLinks = RecordStore.ToJson(owner);
-                    withLinks["associations"] = new JObject { [p[4]] = new JObject { ["results"] = new JArray(store.AssociationsOf(type, owner.Id, toType)) } };
+                    store.Associate(type, fromRecord.Id, toType, store.Find(toType, p[5]).Id, p[6]);
+                    var withLinks = RecordStore.ToJson(fromRecord);
+                    withLinks["associations"] = new JObject { [p[4]] = new JObject { ["results"] = new JArray(store.AssociationsOf(type, fromRecord.Id, toType)) } };
                     return withLinks;
                 case "DELETE 7" when p[3] == "associations":
                     var source = store.Find(type, p[2]);
-                    var target = seed.TypeKey(p[4]);
-                    store.Dissociate(type, source.Id, target, store.Find(target, p[5], true).Id, p[6]);
+                    var targetType = seed.TypeKey(p[4]);
+                    store.Dissociate(type, source.Id, targetType, store.Find(targetType, p[5], true).Id, p[6]);
                     status = 204;
                     return null;
             }
