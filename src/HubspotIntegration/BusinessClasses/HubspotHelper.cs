@@ -586,21 +586,21 @@ namespace HubspotIntegration.BusinessClasses
                 case "ticket":
                     return "0-5";
                 case "line_item":
-                    return "0-4";
+                    return "0-8";
                 case "product":
                     return "0-7";
                 case "quote":
-                    return "0-8";
+                    return "0-14";
                 case "call":
                     return "0-48";
                 case "email":
                     return "0-49";
                 case "note":
-                    return "0-4";
-                case "task":
                     return "0-46";
+                case "task":
+                    return "0-27";
                 case "meeting":
-                    return "0-51";
+                    return "0-47";
                 // Unknown types give an empty string rather than null.
                 default:
                     return String.Empty;

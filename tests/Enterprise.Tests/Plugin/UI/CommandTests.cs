@@ -123,6 +123,16 @@ namespace Enterprise.Tests.Plugin.UI
         }
 
         [Fact]
+        public void EmbedAddress_OfALinkedNote_NamesTheNoteObjectType()
+        {
+            var rep = Store(new SalesRep { Code = "R1" });
+            Store(new HubspotNote { HubspotID = "900", LinkedObject = rep, CreatedOrUpdatedFromHubspot = true });
+            Store(new HubspotOutboundMapping { Active = true, SourceType = typeof(SalesRep), ProcessHandler = new HubspotOutboundNoteProcessHandler.factory() });
+
+            Assert.Equal("https://app.hubspot.com/embed/123/0-46/900/timeline", TypeDescriptor.GetProperties(rep)["P_HubspotNoteWebsiteEmbed"].GetValue(rep));
+        }
+
+        [Fact]
         public void EmbedAddress_OfANewProspect_ComesFromTheCompanyPreLinkedToIt_AndNeedsAHubspotId()
         {
             MapToCompanies<Prospect>();
