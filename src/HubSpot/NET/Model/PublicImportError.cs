@@ -788,7 +788,7 @@ namespace HubSpot.NET.Model {
         /// <param name="sourceData">sourceData (required).</param>
         /// <param name="createdAt">createdAt (required).</param>
         /// <param name="id">id (required).</param>
-        public PublicImportError(ErrorTypeEnum errorType = default(ErrorTypeEnum), ObjectTypeEnum? objectType = default(ObjectTypeEnum?), string invalidValue = default(string), string extraContext = default(string), string objectTypeId = default(string), int knownColumnNumber = default(int), ImportRowCore sourceData = default(ImportRowCore), int createdAt = default(int), string id = default(string))
+        public PublicImportError(ErrorTypeEnum errorType = default(ErrorTypeEnum), ObjectTypeEnum? objectType = default(ObjectTypeEnum?), string invalidValue = default(string), string extraContext = default(string), string objectTypeId = default(string), int knownColumnNumber = default(int), ImportRowCore sourceData = default(ImportRowCore), long createdAt = default(long), string id = default(string))
         {
             // ErrorType and KnownColumnNumber are assigned before the null checks. If a check
             // throws, construction stops and the partly filled object is never handed back. When
@@ -861,7 +861,7 @@ namespace HubSpot.NET.Model {
         /// Gets or Sets CreatedAt
         /// </summary>
         [DataMember(Name = "createdAt", IsRequired = true, EmitDefaultValue = false)]
-        public int CreatedAt { get; set; }
+        public long CreatedAt { get; set; }
         /// <summary>
         /// Gets or Sets Id
         /// </summary>
