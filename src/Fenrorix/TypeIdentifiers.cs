@@ -77,7 +77,7 @@ namespace Fenrorix
 		public const uint ProductAssemblyIssueEditArgsProcessExtension = 30501130;
 		public const uint ProductAssemblyBuildProcessExtension = 30501140;
 
-		public const uint SalesQuotationLineLogoExtension = 30501100;
+		public const uint SalesQuotationLineLogoExtension = 30501104;
         public const uint SalesOrderLineLogoExtension = 30501101;
         public const uint SalesDeliveryNoteLineLogoExtension = 30501102;
         public const uint SalesInvoiceLineLogoExtension = 30501103;
@@ -90,7 +90,7 @@ namespace Fenrorix
         public const uint TakeOffProduct = 30501605;
         public const uint TakeOffWorkflowStatus = 30501606;
         public const uint WorkProjectProductGroupValues = 30501607;
-        public const uint CustomerBranchByRegionReportArgs = 30501607;
+        public const uint CustomerBranchByRegionReportArgs = 30501608;
 
         public const uint CustomerPricingTemplate = 30501609;
 
@@ -200,7 +200,7 @@ namespace Fenrorix
 
         public const uint IntegrationServicesInboundPardotAdapterConfiguration = 30501698;
 
-        public const uint InboundPardotData = 30501698;
+        public const uint InboundPardotData = 30501703;
 
         public const uint MPXInboundData = 30501699;
 
@@ -524,7 +524,7 @@ namespace Fenrorix
         public const uint RoutingOperation = 30501895;
         public const uint MicronetWorksOrderRoutingInfoBaseOperation = 30501896;
 
-        public const uint JobAnalysisClass = 30501896;
+        public const uint JobAnalysisClass = 30501900;
 
         #region User Feedback
         public const uint UserFeedback = 30501897;
